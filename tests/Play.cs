@@ -3,16 +3,21 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Plays from a fresh start in the named level; returns what the screen shows after the last command.
+// Drives the player as typed input would; each returns what the screen shows after the last command.
 static class Play
 {
+	// From a fresh start: no PlayerPrefs set.
 	public static string From(string level, params string[] commands)
 	{
 		PlayerPrefs.DeleteAll();
+		return At(level, commands);
+	}
+
+	// With the PlayerPrefs the test has set.
+	public static string At(string level, params string[] commands)
+	{
 		Player.Start(level);
-		string screen = Player.Screen();
-		foreach (string command in commands) screen = Player.Do(command);
-		return screen;
+		return commands.Length == 0 ? Player.Screen() : Then(commands);
 	}
 
 	public static string Then(params string[] commands)
@@ -21,4 +26,8 @@ static class Play
 		foreach (string command in commands) screen = Player.Do(command);
 		return screen;
 	}
+
+	public static string Text(string name) { return GameObject.Find(name).GetComponent<GUIText>().text; }
+
+	public static bool Shown(string name) { return GameObject.Find(name).GetComponent<GUITexture>().enabled; }
 }

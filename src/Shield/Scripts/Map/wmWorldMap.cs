@@ -108,6 +108,8 @@ public class _wmWorldMap : UnityEngine.MonoBehaviour
             if (UnityEngine.Time.time > _timer-0.1f)
             {
                 _errorCount = 0;
+                _errorBox.enabled = false;
+                _errorTex.enabled = false;
             }
         }
         if (UnityEngine.PlayerPrefs.GetInt("Level") == 0 && UnityEngine.PlayerPrefs.GetInt("Virgin") == 0)

@@ -110,6 +110,8 @@ public class wmWorldMap : MonoBehaviour
 		else if(Time.time > (_timer - 0.1f))
 		{
 			_errorCount = 0;
+			_errorBox.enabled = false;
+			_errorTex.enabled = false;
 		}
 		
 		//Level Main 1
