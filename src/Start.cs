@@ -888,7 +888,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 2)
+						   if(PlayerPrefs.GetInt("Shield") <= 2)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 							PlayerPrefs.SetInt("Shield", 0);
@@ -944,7 +944,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 2)
+						   if(PlayerPrefs.GetInt("Shield") <= 2)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -1006,7 +1006,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 2)
+						   if(PlayerPrefs.GetInt("Shield") <= 2)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -1065,7 +1065,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 3)
+						   if(PlayerPrefs.GetInt("Shield") <= 3)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 							PlayerPrefs.SetInt("Shield", 0);
@@ -1121,7 +1121,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 3)
+						   if(PlayerPrefs.GetInt("Shield") <= 3)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -1182,7 +1182,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 3)
+						   if(PlayerPrefs.GetInt("Shield") <= 3)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -1429,7 +1429,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 2)
+						   if(PlayerPrefs.GetInt("Shield") <= 2)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 							PlayerPrefs.SetInt("Shield", 0);
@@ -1485,7 +1485,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 2)
+						   if(PlayerPrefs.GetInt("Shield") <= 2)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -1547,7 +1547,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 2)
+						   if(PlayerPrefs.GetInt("Shield") <= 2)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -1606,7 +1606,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 3)
+						   if(PlayerPrefs.GetInt("Shield") <= 3)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -1662,7 +1662,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 3)
+						   if(PlayerPrefs.GetInt("Shield") <= 3)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -1723,7 +1723,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 3)
+						   if(PlayerPrefs.GetInt("Shield") <= 3)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -1973,7 +1973,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 2)
+						   if(PlayerPrefs.GetInt("Shield") <= 2)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -2027,7 +2027,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 2)
+						   if(PlayerPrefs.GetInt("Shield") <= 2)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -2089,7 +2089,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 2)
+						   if(PlayerPrefs.GetInt("Shield") <= 2)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -2148,7 +2148,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 3)
+						   if(PlayerPrefs.GetInt("Shield") <= 3)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -2204,7 +2204,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 3)
+						   if(PlayerPrefs.GetInt("Shield") <= 3)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);
@@ -2265,7 +2265,7 @@ _textContent.text = _feedback;
                         PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-						   if(PlayerPrefs.GetInt("Shield") == 3)
+						   if(PlayerPrefs.GetInt("Shield") <= 3)
 						   {
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 						   PlayerPrefs.SetInt("Shield", 0);

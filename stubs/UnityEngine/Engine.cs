@@ -34,8 +34,7 @@ namespace UnityEngine
 		{
 			public MonoBehaviour owner;
 			public IEnumerator body;
-			public double wake;
-			public long lastFrame;
+			public long wake;
 		}
 
 		static readonly List<Routine> routines = new List<Routine>();
@@ -71,9 +70,8 @@ namespace UnityEngine
 			{
 				if (s.enabled) Send(s, "Update");
 			}
-			double now = Time.time;
 			foreach (Routine r in routines.ToArray())
-				if (r.lastFrame < frame && now >= r.wake - 1e-6 && !Step(r)) routines.Remove(r);
+				if (frame >= r.wake && !Step(r)) routines.Remove(r);
 			frame++;
 			Input.current = new Touch[0];
 			if (pending != null) Load(pending);
@@ -98,8 +96,9 @@ namespace UnityEngine
 				Report(e, r.owner);
 				return false;
 			}
-			r.lastFrame = frame;
-			r.wake = Time.time + (r.body.Current is WaitForSeconds w ? w.seconds : 0);
+			// Due on the first frame at least the wait later; anything else waits for the next frame.
+			double frames = r.body.Current is WaitForSeconds w ? Math.Ceiling(w.seconds * FramesPerSecond - 0.001) : 1;
+			r.wake = frame + Math.Max(1, (long)frames);
 			return true;
 		}
 

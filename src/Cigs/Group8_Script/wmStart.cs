@@ -816,7 +816,7 @@ public class _wmStart : MonoBehaviour
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 							
-							if(PlayerPrefs.GetInt("Shield") == 2)
+							if(PlayerPrefs.GetInt("Shield") <= 2)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -871,7 +871,7 @@ public class _wmStart : MonoBehaviour
 							
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 2)
+							if(PlayerPrefs.GetInt("Shield") <= 2)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -930,7 +930,7 @@ public class _wmStart : MonoBehaviour
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 							
-							if(PlayerPrefs.GetInt("Shield") == 2)
+							if(PlayerPrefs.GetInt("Shield") <= 2)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -992,7 +992,7 @@ public class _wmStart : MonoBehaviour
 							
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 3)
+							if(PlayerPrefs.GetInt("Shield") <= 3)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -1046,7 +1046,7 @@ public class _wmStart : MonoBehaviour
 							_feedback = d2F0;
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 3)
+							if(PlayerPrefs.GetInt("Shield") <= 3)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -1104,7 +1104,7 @@ public class _wmStart : MonoBehaviour
 							_feedback = d3F0;
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 3)
+							if(PlayerPrefs.GetInt("Shield") <= 3)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -1354,7 +1354,7 @@ public class _wmStart : MonoBehaviour
 							
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 2)
+							if(PlayerPrefs.GetInt("Shield") <= 2)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -1407,7 +1407,7 @@ public class _wmStart : MonoBehaviour
 							_feedback = a2F0;
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 2)
+							if(PlayerPrefs.GetInt("Shield") <= 2)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -1466,7 +1466,7 @@ public class _wmStart : MonoBehaviour
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 							
-							if(PlayerPrefs.GetInt("Shield") == 2)
+							if(PlayerPrefs.GetInt("Shield") <= 2)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -1530,7 +1530,7 @@ public class _wmStart : MonoBehaviour
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 							
-							if(PlayerPrefs.GetInt("Shield") == 3)
+							if(PlayerPrefs.GetInt("Shield") <= 3)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -1584,7 +1584,7 @@ public class _wmStart : MonoBehaviour
 							_feedback = d2F0;
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 3)
+							if(PlayerPrefs.GetInt("Shield") <= 3)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -1641,7 +1641,7 @@ public class _wmStart : MonoBehaviour
 							_feedback = d3F0;
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 3)
+							if(PlayerPrefs.GetInt("Shield") <= 3)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -1891,7 +1891,7 @@ public class _wmStart : MonoBehaviour
 							
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 2)
+							if(PlayerPrefs.GetInt("Shield") <= 2)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -1944,7 +1944,7 @@ public class _wmStart : MonoBehaviour
 							_feedback = a2F0;
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 2)
+							if(PlayerPrefs.GetInt("Shield") <= 2)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -2003,7 +2003,7 @@ public class _wmStart : MonoBehaviour
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 							
-							if(PlayerPrefs.GetInt("Shield") == 2)
+							if(PlayerPrefs.GetInt("Shield") <= 2)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -2066,7 +2066,7 @@ public class _wmStart : MonoBehaviour
 							
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 3)
+							if(PlayerPrefs.GetInt("Shield") <= 3)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -2121,7 +2121,7 @@ public class _wmStart : MonoBehaviour
 							
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
-							if(PlayerPrefs.GetInt("Shield") == 3)
+							if(PlayerPrefs.GetInt("Shield") <= 3)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);
@@ -2180,7 +2180,7 @@ public class _wmStart : MonoBehaviour
 							PlayerPrefs.SetInt("Friend",PlayerPrefs.GetInt("Friend")+1);
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 							
-							if(PlayerPrefs.GetInt("Shield") == 3)
+							if(PlayerPrefs.GetInt("Shield") <= 3)
 							{
 								StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().shieldEffect());
 								PlayerPrefs.SetInt("Shield",0);

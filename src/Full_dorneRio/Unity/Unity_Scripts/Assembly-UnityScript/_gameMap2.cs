@@ -69,7 +69,7 @@ public class _gameMap2 : MonoBehaviour
 		PlayerPrefs.SetInt("Level", 2);
 		PlayerPrefs.SetInt("State", 1);
 		PlayerPrefs.SetInt("AI", 0);
-		PlayerPrefs.SetInt("dorneRio", 2);
+		PlayerPrefs.SetInt("mixDeluxe", 2);
 		PlayerPrefs.SetInt("Option", 5);
 		PlayerPrefs.SetInt("Friend", 0);
 		textColor(Color.black);

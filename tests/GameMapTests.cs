@@ -1,0 +1,81 @@
+using UnityEngine;
+using Xunit;
+
+public class GameMapTests
+{
+	[Fact]
+	public void IntroHelperAndNpcTapOpenTheMainGame()
+	{
+		Assert.StartsWith("== Game Map One", Play.From("World Map", "wait 3"));
+		string screen = Play.Then("wait 9.6");
+		Assert.Contains("text _textContent: Anda dikehendaki mencari 5 orang kawan", screen);
+		Assert.True(Play.Shown("_textContainer"));
+		Assert.StartsWith("== Game Map One", Play.Then("tap eTexture[0]"));
+		Assert.DoesNotContain("_textContent", Play.Then("wait 0.3"));
+
+		screen = Play.Then("tap _counterDude", "wait 7.8");
+		Assert.Contains("text _textContent: Sila tekan pada perokok", screen);
+		Assert.DoesNotContain("_textContent", Play.Then("wait 0.3"));
+
+		for (int i = 0; i < 5; i++) Assert.True(Play.Shown("eTexture[" + i + "]"));
+		Assert.StartsWith("== Main Game", Play.Then("tap eTexture[3]"));
+		Assert.Equal(1, PlayerPrefs.GetInt("stage"));
+		Assert.Equal(4, PlayerPrefs.GetInt("tp"));
+		Assert.InRange(PlayerPrefs.GetInt("AI"), 1, 3);
+	}
+
+	[Fact]
+	public void OnlyNpcsStillToWinShowAndNoIntroOnReturn()
+	{
+		PlayerPrefs.DeleteAll();
+		PlayerPrefs.SetInt("LevelControl", 1);
+		PlayerPrefs.SetInt("npc1", 2);
+		PlayerPrefs.SetInt("npc2", 4);
+		string screen = Play.At("Game Map One", "wait 0.1");
+		Assert.DoesNotContain("_textContent", screen);
+		Assert.False(Play.Shown("eTexture[0]"));
+		Assert.True(Play.Shown("eTexture[1]"));
+		Assert.StartsWith("== Game Map One", Play.Then("tap eTexture[0]"));
+		Assert.StartsWith("== Main Game", Play.Then("tap eTexture[1]"));
+	}
+
+	[Theory]
+	[InlineData("Game Map One", 5, 2)]
+	[InlineData("Game Map Two", 10, 4)]
+	[InlineData("Game Map Three", 15, 6)]
+	public void EnoughFriendsWinTheMap(string map, int friends, int virgin)
+	{
+		PlayerPrefs.DeleteAll();
+		PlayerPrefs.SetInt("LevelControl", 1);
+		PlayerPrefs.SetInt("Friend", friends - 1);
+		Assert.DoesNotContain("Tahniah", Play.At(map, "wait 3"));
+		PlayerPrefs.SetInt("Friend", friends);
+		Assert.Contains("text _textContent: Tahniah", Play.At(map, "wait 1.5"));
+		Assert.StartsWith("== World Map", Play.Then("wait 0.5"));
+		Assert.Equal(virgin, PlayerPrefs.GetInt("Virgin"));
+		Assert.Equal(0, PlayerPrefs.GetInt("Friend"));
+	}
+
+	[Fact]
+	public void AvatarStandsAtItsPlaceAndATapWalksIt()
+	{
+		PlayerPrefs.DeleteAll();
+		PlayerPrefs.SetInt("LevelControl", 1);
+		PlayerPrefs.SetFloat("mapposx", 0.5f);
+		PlayerPrefs.SetFloat("mapposy", 0.3f);
+		Play.At("Game Map One", "wait 0.1");
+		Transform avatar = GameObject.Find("playerAvatar").transform;
+		Assert.Equal(0.5f, avatar.position.x);
+		Assert.Equal(0.3f, avatar.position.y);
+
+		// Taps are in pixels, so any tap heads right and up; the code stops the walk after one step.
+		Play.Then("tap _shieldTexture[0]", "wait 0.4");
+		Assert.Equal(0.5f, avatar.position.x);
+		Play.Then("wait 0.2");
+		Assert.Equal(0.51f, PlayerPrefs.GetFloat("mapposx"), 3);
+		Assert.Equal(0.31f, PlayerPrefs.GetFloat("mapposy"), 3);
+		Assert.Equal(0.51f, avatar.position.x, 3);
+		Assert.Equal(0.31f, avatar.position.y, 3);
+		Assert.Equal(5, PlayerPrefs.GetInt("direction"));
+	}
+}
