@@ -37,8 +37,8 @@ public class gameOverScene : MonoBehaviour {
 			_text.text = " ";
 
 			if(PlayerPrefs.GetInt("LastBossScore") == 0) {
-				_score[11].enabled = true;
-				StartCoroutine(_score[11].GetComponent<endgame>().scoreEffect(_score[11]));
+				_score[10].enabled = true;
+				StartCoroutine(_score[10].GetComponent<endgame>().scoreEffect(_score[10]));
 			}
 
 			else if(PlayerPrefs.GetInt("LastBossScore") == 1) {
