@@ -27,10 +27,7 @@ public class GameMapTests
 	[Fact]
 	public void OnlyNpcsStillToWinShowAndNoIntroOnReturn()
 	{
-		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetInt("LevelControl", 1);
-		PlayerPrefs.SetInt("npc1", 2);
-		PlayerPrefs.SetInt("npc2", 4);
+		Play.Fresh(("LevelControl", 1), ("npc1", 2), ("npc2", 4));
 		string screen = Play.At("Game Map One", "wait 0.1");
 		Assert.DoesNotContain("_textContent", screen);
 		Assert.False(Play.Shown("eTexture[0]"));
@@ -45,9 +42,7 @@ public class GameMapTests
 	[InlineData("Game Map Three", 15, 6)]
 	public void EnoughFriendsWinTheMap(string map, int friends, int virgin)
 	{
-		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetInt("LevelControl", 1);
-		PlayerPrefs.SetInt("Friend", friends - 1);
+		Play.Fresh(("LevelControl", 1), ("Friend", friends - 1));
 		Assert.DoesNotContain("Tahniah", Play.At(map, "wait 3"));
 		PlayerPrefs.SetInt("Friend", friends);
 		Assert.Contains("text _textContent: Tahniah", Play.At(map, "wait 1.5"));
@@ -59,8 +54,7 @@ public class GameMapTests
 	[Fact]
 	public void AvatarStandsAtItsPlaceAndATapWalksIt()
 	{
-		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetInt("LevelControl", 1);
+		Play.Fresh(("LevelControl", 1));
 		PlayerPrefs.SetFloat("mapposx", 0.5f);
 		PlayerPrefs.SetFloat("mapposy", 0.3f);
 		Play.At("Game Map One", "wait 0.1");

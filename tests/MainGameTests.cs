@@ -5,20 +5,11 @@ using Xunit;
 public class MainGameTests
 {
 	// Meets NPC tp of the stage's map with the answer asked for among the three offered; returns its slot.
-	static int Meet(int stage, int tp, int ai, int answer, int shield = 4, int friend = 1)
+	static int Meet(int stage, int tp, int ai, int answer, int shield = 4)
 	{
 		for (int tries = 0; tries < 50; tries++)
 		{
-			PlayerPrefs.DeleteAll();
-			PlayerPrefs.SetInt("Level", stage);
-			PlayerPrefs.SetInt("stage", stage);
-			PlayerPrefs.SetInt("tp", tp);
-			PlayerPrefs.SetInt("AI", ai);
-			PlayerPrefs.SetInt("Shield", shield);
-			PlayerPrefs.SetInt("Friend", friend);
-			PlayerPrefs.SetInt("LevelControl", 1);
-			PlayerPrefs.SetInt("npc" + tp, 4);
-			PlayerPrefs.SetInt("npc" + (tp + 1), 2);
+			Play.Fresh(("Level", stage), ("stage", stage), ("tp", tp), ("AI", ai), ("Shield", shield), ("Friend", 1), ("LevelControl", 1), ("npc" + tp, 4), ("npc" + (tp + 1), 2));
 			Play.At("Main Game");
 			// The stars under slot k show which of the four answers it holds (_armSlave[4k + answer]).
 			for (int slot = 0; slot < 3; slot++)
@@ -30,10 +21,7 @@ public class MainGameTests
 	[Fact]
 	public void ShowsTheNpcItsQuestionAndThreeOfItsAnswers()
 	{
-		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetInt("stage", 1);
-		PlayerPrefs.SetInt("tp", 3);
-		PlayerPrefs.SetInt("AI", 2);
+		Play.Fresh(("stage", 1), ("tp", 3), ("AI", 2));
 		string screen = Play.At("Main Game", "wait 0.1");
 		Assert.Contains("text _textName: Perokok\n", screen);
 		Assert.Contains("text _textContent: Kitakan member, betul tak?", screen);
@@ -62,44 +50,45 @@ public class MainGameTests
 		Assert.False(Play.Shown("eTexture[0]"));
 	}
 
-	// Answer 0 accepts; 1 to 3 refuse with one to three stars. Shield starts at 4, Friend at 1.
+	// Meeting npc1 of the stage (1 smoking, 2 alcohol, 3 drugs) with Shield 4, Friend 1 and npc2 already won:
+	// answer 0 accepts, 1 to 3 refuse with one to three stars; then Friend, Shield, npc1 and npc2.
 	[Theory]
-	[InlineData(1, 1, 1, 0, 2, 3, 2, 2)]
-	[InlineData(1, 1, 1, 1, 1, 4, 4, 2)]
-	[InlineData(1, 1, 1, 2, 2, 4, 2, 2)]
-	[InlineData(1, 1, 1, 3, 2, 5, 2, 2)]
-	[InlineData(1, 1, 2, 0, 2, 3, 2, 2)]
-	[InlineData(1, 1, 2, 1, 0, 4, 4, 4)]
-	[InlineData(1, 1, 2, 2, 1, 4, 4, 2)]
-	[InlineData(1, 1, 2, 3, 2, 4, 2, 2)]
-	[InlineData(1, 1, 3, 0, 2, 3, 2, 2)]
-	[InlineData(1, 1, 3, 1, 0, 4, 4, 4)]
-	[InlineData(1, 1, 3, 2, 0, 4, 4, 4)]
-	[InlineData(1, 1, 3, 3, 1, 4, 4, 2)]
-	[InlineData(2, 1, 1, 0, 2, 2, 2, 2)]
-	[InlineData(2, 1, 2, 0, 2, 2, 2, 2)]
-	[InlineData(2, 1, 3, 0, 2, 2, 2, 2)]
-	[InlineData(3, 1, 1, 0, 2, 1, 2, 2)]
-	[InlineData(3, 1, 2, 0, 2, 1, 2, 2)]
-	[InlineData(3, 1, 3, 0, 2, 1, 2, 2)]
-	public void EachAnswerHasItsOutcome(int stage, int tp, int ai, int answer, int friend, int shield, int npc, int nextNpc)
+	[InlineData(1, 1, 0, 2, 3, 2, 2)]
+	[InlineData(1, 1, 1, 1, 4, 4, 2)]
+	[InlineData(1, 1, 2, 2, 4, 2, 2)]
+	[InlineData(1, 1, 3, 2, 5, 2, 2)]
+	[InlineData(1, 2, 0, 2, 3, 2, 2)]
+	[InlineData(1, 2, 1, 0, 4, 4, 4)]
+	[InlineData(1, 2, 2, 1, 4, 4, 2)]
+	[InlineData(1, 2, 3, 2, 4, 2, 2)]
+	[InlineData(1, 3, 0, 2, 3, 2, 2)]
+	[InlineData(1, 3, 1, 0, 4, 4, 4)]
+	[InlineData(1, 3, 2, 0, 4, 4, 4)]
+	[InlineData(1, 3, 3, 1, 4, 4, 2)]
+	[InlineData(2, 1, 0, 2, 2, 2, 2)]
+	[InlineData(2, 2, 0, 2, 2, 2, 2)]
+	[InlineData(2, 3, 0, 2, 2, 2, 2)]
+	[InlineData(3, 1, 0, 2, 1, 2, 2)]
+	[InlineData(3, 2, 0, 2, 1, 2, 2)]
+	[InlineData(3, 3, 0, 2, 1, 2, 2)]
+	public void EachAnswerHasItsOutcome(int stage, int ai, int answer, int friend, int shield, int npc, int nextNpc)
 	{
-		int slot = Meet(stage, tp, ai, answer);
+		int slot = Meet(stage, 1, ai, answer);
 		string screen = Play.Then("wait 2.1", "tap _hentai[" + slot + "]", "wait 0.1");
 		Assert.Contains(new[] { "tiada", "satu", "dua", "tiga" }[answer] + " bintang", screen);
 		Assert.Equal(friend, PlayerPrefs.GetInt("Friend"));
 		Assert.Equal(shield, PlayerPrefs.GetInt("Shield"));
-		Assert.Equal(npc, PlayerPrefs.GetInt("npc" + tp));
-		Assert.Equal(nextNpc, PlayerPrefs.GetInt("npc" + (tp + 1)));
+		Assert.Equal(npc, PlayerPrefs.GetInt("npc1"));
+		Assert.Equal(nextNpc, PlayerPrefs.GetInt("npc2"));
 	}
 
 	[Theory]
-	[InlineData(1, 1, 1)]
-	[InlineData(2, 1, 1)]
-	[InlineData(3, 1, 2)]
-	public void AcceptingWithTooFewShieldsEndsTheGame(int stage, int tp, int shield)
+	[InlineData(1, 1)]
+	[InlineData(2, 1)]
+	[InlineData(3, 2)]
+	public void AcceptingWithTooFewShieldsEndsTheGame(int stage, int shield)
 	{
-		int slot = Meet(stage, tp, 1, 0, shield);
+		int slot = Meet(stage, 1, 1, 0, shield);
 		string screen = Play.Then("wait 2.1", "tap _hentai[" + slot + "]", "wait 0.1");
 		Assert.Equal(0, PlayerPrefs.GetInt("Shield"));
 		Assert.Contains("text _textContent: Game Over\n", screen);

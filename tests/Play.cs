@@ -9,8 +9,15 @@ static class Play
 	// From a fresh start: no PlayerPrefs set.
 	public static string From(string level, params string[] commands)
 	{
-		PlayerPrefs.DeleteAll();
+		Fresh();
 		return At(level, commands);
+	}
+
+	// No PlayerPrefs set but these.
+	public static void Fresh(params (string key, int value)[] prefs)
+	{
+		PlayerPrefs.DeleteAll();
+		foreach ((string key, int value) in prefs) PlayerPrefs.SetInt(key, value);
 	}
 
 	// With the PlayerPrefs the test has set.

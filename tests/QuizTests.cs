@@ -84,8 +84,7 @@ public class QuizTests
 	[Fact]
 	public void LosingTheLastShieldShowsTheSkullAndNoScore()
 	{
-		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetInt("Level", 2);
+		Play.Fresh(("Level", 2));
 		string screen = Play.At("Game Over", "wait 0.1");
 		Assert.Contains("text _text: Anda tidak berjaya", screen);
 		Assert.Contains(" _skull", screen);

@@ -24,9 +24,7 @@ public class WorldMapTests
 	[InlineData(3, 6, "Game Map MCQ", 7)]
 	public void AfterAMapIsWonTheAvatarWalksToTheNext(int level, int virgin, string next, int virginAfter)
 	{
-		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetInt("Level", level);
-		PlayerPrefs.SetInt("Virgin", virgin);
+		Play.Fresh(("Level", level), ("Virgin", virgin));
 		Assert.StartsWith("== World Map", Play.At("World Map", "wait 1"));
 		Assert.StartsWith("== " + next, Play.Then("wait 8"));
 		Assert.Equal(virginAfter, PlayerPrefs.GetInt("Virgin"));
@@ -39,9 +37,7 @@ public class WorldMapTests
 	[InlineData(7, 0)]
 	public void LocksFollowTheMapsReached(int virgin, int locked)
 	{
-		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetInt("Virgin", virgin);
-		PlayerPrefs.SetInt("Level", 9);
+		Play.Fresh(("Virgin", virgin), ("Level", 9));
 		Play.At("World Map", "wait 0.1");
 		for (int i = 0; i < 3; i++) Assert.Equal(i >= 3 - locked, Play.Shown("_lock[" + i + "]"));
 	}
@@ -49,9 +45,7 @@ public class WorldMapTests
 	[Fact]
 	public void AReachedMapOpensOnATapWithTheClick()
 	{
-		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetInt("Virgin", 3);
-		PlayerPrefs.SetInt("Level", 9);
+		Play.Fresh(("Virgin", 3), ("Level", 9));
 		string screen = Play.At("World Map", "tap _map[1]");
 		Assert.StartsWith("== Game Map Two", screen);
 		Assert.Contains("played: _FrenFrenOniMa\n", screen);
@@ -61,9 +55,7 @@ public class WorldMapTests
 	[Fact]
 	public void AMapNotReachedShowsTheErrorBoxForThreeSeconds()
 	{
-		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetInt("Virgin", 1);
-		PlayerPrefs.SetInt("Level", 9);
+		Play.Fresh(("Virgin", 1), ("Level", 9));
 		string screen = Play.At("World Map", "tap _map[1]", "wait 2.5");
 		Assert.StartsWith("== World Map", screen);
 		Assert.Contains("text _errorTex: Sila melepasi peringkat \\nawal dahulu", screen);
@@ -80,9 +72,7 @@ public class WorldMapTests
 	[InlineData(0, 4)]
 	public void ShieldsAndFaceFollowShield(int shield, int face)
 	{
-		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetInt("Shield", shield);
-		PlayerPrefs.SetInt("Virgin", 1);
+		Play.Fresh(("Shield", shield), ("Virgin", 1));
 		Play.At("World Map", "wait 0.1");
 		for (int i = 0; i < 5; i++)
 		{
