@@ -64,8 +64,8 @@ public static class Player
 			if (picture != null && picture.enabled) shown.Append(' ').Append(o.name);
 		}
 		s.Append("shown:").Append(shown).Append('\n');
-		if (Engine.played.Count > 0) s.Append("played: ").Append(string.Join(", ", Engine.played)).Append('\n');
-		Engine.played.Clear();
+		if (Engine.Played.Count > 0) s.Append("played: ").Append(string.Join(", ", Engine.Played)).Append('\n');
+		Engine.Played.Clear();
 		return s.ToString();
 	}
 }

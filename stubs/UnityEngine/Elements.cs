@@ -42,7 +42,7 @@ namespace UnityEngine
 		// Nothing is heard here: the clip's name is reported to the host instead.
 		public void PlayOneShot(AudioClip clip, float volumeScale)
 		{
-			if (clip != null) Engine.played.Add(clip.name);
+			if (clip != null) Engine.Played.Add(clip.name);
 		}
 	}
 

@@ -23,7 +23,7 @@ namespace UnityEngine
 		public static readonly Dictionary<string, Action> Levels = new Dictionary<string, Action>();
 
 		// Names of the clips played; the host reads and clears it.
-		public static readonly List<string> played = new List<string>();
+		public static readonly List<string> Played = new List<string>();
 
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		internal static readonly List<MonoBehaviour> scripts = new List<MonoBehaviour>();
@@ -56,9 +56,7 @@ namespace UnityEngine
 			levelName = name;
 			build();
 			foreach (MonoBehaviour s in scripts.ToArray())
-			{
 				if (s.enabled && Send(s, "Start") is IEnumerator routine) StartCoroutine(s, routine);
-			}
 		}
 
 		// One frame: Update for each enabled script, then the coroutines that are due; then time moves
@@ -67,9 +65,7 @@ namespace UnityEngine
 		{
 			Input.current = touches;
 			foreach (MonoBehaviour s in scripts.ToArray())
-			{
 				if (s.enabled) Send(s, "Update");
-			}
 			foreach (Routine r in routines.ToArray())
 				if (frame >= r.wake && !Step(r)) routines.Remove(r);
 			frame++;
