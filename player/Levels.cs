@@ -45,9 +45,9 @@ public static class Levels
 			Script<wmMGexpression>();
 			Script<wmPause>();
 		}),
-		("Game Map One", () => { Script<wmGameMap1>(m => m.eTexture = Textures("eTexture", 5)); GameMap(); }),
-		("Game Map Two", () => { Script<wmGameMap2>(m => m.eTexture = Textures("eTexture", 10)); GameMap(); }),
-		("Game Map Three", () => { Script<wmGameMap3>(m => m.eTexture = Textures("eTexture", 15)); GameMap(); }),
+		("Game Map One", () => { Script<wmGameMap1>(m => m.eTexture = Elements<GUITexture>("eTexture", 5)); GameMap(); }),
+		("Game Map Two", () => { Script<wmGameMap2>(m => m.eTexture = Elements<GUITexture>("eTexture", 10)); GameMap(); }),
+		("Game Map Three", () => { Script<wmGameMap3>(m => m.eTexture = Elements<GUITexture>("eTexture", 15)); GameMap(); }),
 		("Main Game", () =>
 		{
 			wmStart game = Script<wmStart>();
@@ -114,7 +114,7 @@ public static class Levels
 		{
 			object value = f.GetValue(script);
 			if (value is Array a && a.Length == 0 && Sizes.TryGetValue(f.Name, out int size))
-				f.SetValue(script, f.FieldType == typeof(GUIText[]) ? Texts(f.Name, size) : Textures(f.Name, size));
+				f.SetValue(script, f.FieldType == typeof(GUIText[]) ? Elements<GUIText>(f.Name, size) : Elements<GUITexture>(f.Name, size));
 			else if (value == null && f.FieldType == typeof(GUITexture)) f.SetValue(script, Get<GUITexture>(f.Name));
 			else if (value == null && f.FieldType == typeof(GUIText)) f.SetValue(script, Get<GUIText>(f.Name));
 			else if (value == null && f.FieldType == typeof(AudioClip)) f.SetValue(script, new AudioClip { name = f.Name });
@@ -122,17 +122,11 @@ public static class Levels
 		return script;
 	}
 
-	static GUITexture[] Textures(string name, int size)
+	// An array field's elements are the objects "name[0]", "name[1]" and so on.
+	static T[] Elements<T>(string name, int size) where T : Component
 	{
-		GUITexture[] all = new GUITexture[size];
-		for (int i = 0; i < size; i++) all[i] = Get<GUITexture>(name + "[" + i + "]");
-		return all;
-	}
-
-	static GUIText[] Texts(string name, int size)
-	{
-		GUIText[] all = new GUIText[size];
-		for (int i = 0; i < size; i++) all[i] = Get<GUIText>(name + "[" + i + "]");
+		T[] all = new T[size];
+		for (int i = 0; i < size; i++) all[i] = Get<T>(name + "[" + i + "]");
 		return all;
 	}
 
