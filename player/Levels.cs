@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 
-// The level table of shared/scenes.md: the objects of each level, its scripts and their field values.
+// The level table: the objects of each level, its scripts and their field values.
 // An object is named after the field it fills; a field already filled by the table is left as it is.
 public static class Levels
 {
