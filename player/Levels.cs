@@ -78,13 +78,22 @@ public static class Levels
 	const int PlacesPerLevel = 100, Columns = 52, Cell = 16;
 	static int nextPlace;
 
+	// Where the table placed each object of the level, to tell what has moved since.
+	public static readonly Dictionary<GameObject, Vector2> Placed = new Dictionary<GameObject, Vector2>();
+
 	public static void Register()
 	{
 		for (int i = 0; i < Table.Length; i++)
 		{
 			int first = i * PlacesPerLevel;
 			Action build = Table[i].build;
-			Engine.Levels[Table[i].name] = () => { nextPlace = first; build(); };
+			Engine.Levels[Table[i].name] = () =>
+			{
+				nextPlace = first;
+				build();
+				Placed.Clear();
+				foreach (GameObject o in Engine.Objects) Placed[o] = o.transform.position;
+			};
 		}
 	}
 

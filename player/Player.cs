@@ -50,20 +50,25 @@ public static class Player
 		return new Vector2(o.transform.position.x * UnityEngine.Screen.width, o.transform.position.y * UnityEngine.Screen.height);
 	}
 
-	// The level and the time, each enabled text with its words, the enabled pictures, the clips played.
+	// The level and the time, each enabled text with its words, the enabled pictures, the objects moved
+	// since the table placed them, the clips played.
 	public static string Screen()
 	{
 		StringBuilder s = new StringBuilder();
 		s.AppendFormat(CultureInfo.InvariantCulture, "== {0}  t={1:0.00}\n", Application.loadedLevelName, Time.time);
-		StringBuilder shown = new StringBuilder();
+		StringBuilder shown = new StringBuilder(), moved = new StringBuilder();
 		foreach (GameObject o in Engine.Objects)
 		{
 			GUIText text = o.GetComponent<GUIText>();
 			if (text != null && text.enabled) s.Append("text ").Append(o.name).Append(": ").Append(text.text.Replace("\n", "\\n")).Append('\n');
 			GUITexture picture = o.GetComponent<GUITexture>();
 			if (picture != null && picture.enabled) shown.Append(' ').Append(o.name);
+			Vector3 at = o.transform.position;
+			if (Levels.Placed.TryGetValue(o, out Vector2 placed) && (at.x != placed.x || at.y != placed.y))
+				moved.AppendFormat(CultureInfo.InvariantCulture, " {0} ({1:0.000}, {2:0.000})", o.name, at.x, at.y);
 		}
 		s.Append("shown:").Append(shown).Append('\n');
+		if (moved.Length > 0) s.Append("moved:").Append(moved).Append('\n');
 		if (Engine.Played.Count > 0) s.Append("played: ").Append(string.Join(", ", Engine.Played)).Append('\n');
 		Engine.Played.Clear();
 		return s.ToString();

@@ -20,15 +20,12 @@ public class MenuTests
 	{
 		string screen = Play.From("Main Menu", "tap _pause");
 		Assert.Contains("text tc: \\nFight For Future 2.0\\n\\nProject Lead : Alex Morgan", screen);
-		Transform text = GameObject.Find("tc").transform;
-		float start = text.position.y;
-		Play.Then("wait 1");
-		Assert.True(text.position.y > start + 0.15f);
-		Play.Then("wait 10");
-		float stopped = text.position.y;
+		Assert.DoesNotContain("moved:", screen);
+		float start = Play.Moved(Play.Then("wait 1"), "tc").y;
+		Assert.True(Play.Moved(Play.Then("wait 1"), "tc").y > start + 0.15f);
+		float stopped = Play.Moved(Play.Then("wait 10"), "tc").y;
 		Assert.True(stopped > 0.9f && stopped < 0.91f);
-		Play.Then("wait 1");
-		Assert.Equal(stopped, text.position.y);
+		Assert.Equal(stopped, Play.Moved(Play.Then("wait 1"), "tc").y);
 	}
 
 	[Fact]

@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -32,6 +34,14 @@ static class Play
 		string screen = null;
 		foreach (string command in commands) screen = Player.Do(command);
 		return screen;
+	}
+
+	// Where the screen's `moved:` line has the named object.
+	public static Vector2 Moved(string screen, string name)
+	{
+		Match m = Regex.Match(screen, "moved:.* " + Regex.Escape(name) + @" \(([\d.]+), ([\d.]+)\)");
+		Assert.True(m.Success, name + " has not moved: " + screen);
+		return new Vector2(float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), float.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture));
 	}
 
 	public static string Text(string name) { return GameObject.Find(name).GetComponent<GUIText>().text; }

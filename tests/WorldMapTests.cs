@@ -6,9 +6,8 @@ public class WorldMapTests
 	[Fact]
 	public void FirstVisitWalksRightThenOpensGameMapOne()
 	{
-		Play.From("World Map", "wait 1");
-		Transform avatar = GameObject.Find("Sprite").transform;
-		Assert.True(avatar.position.x > 0.2f && avatar.position.x < 0.4f);
+		float x = Play.Moved(Play.From("World Map", "wait 1"), "Sprite").x;
+		Assert.True(x > 0.2f && x < 0.4f);
 		Assert.Contains(new[] { 0, 1, 2, 3, 4 }, i => Play.Shown("_migi[" + i + "]"));
 		Assert.DoesNotContain(new[] { 0, 1, 2, 3, 4 }, i => Play.Shown("_hidari[" + i + "]"));
 
