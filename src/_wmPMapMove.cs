@@ -10,16 +10,19 @@ public class _wmPMapMove : MonoBehaviour
 	private int deady;
 	public virtual void Start ()
 	{
-		Touch _touch = Input.GetTouch(0);
-		Vector2 _xy;
-		
-		//xy
-		_xy = _touch.position;
-		_xy.x = PlayerPrefs.GetFloat("mapposx");
-		
-		_touch = Input.GetTouch(0);
-		_xy = _touch.position;
-		_xy.y = PlayerPrefs.GetFloat("mapposy");
+		if(Input.touchCount > 0)
+		{
+			Touch _touch = Input.GetTouch(0);
+			Vector2 _xy;
+			
+			//xy
+			_xy = _touch.position;
+			_xy.x = PlayerPrefs.GetFloat("mapposx");
+			
+			_touch = Input.GetTouch(0);
+			_xy = _touch.position;
+			_xy.y = PlayerPrefs.GetFloat("mapposy");
+		}
 		
 		PlayerPrefs.SetInt("direction", 5);
 		PlayerPrefs.SetInt("deady", 0);
@@ -45,42 +48,42 @@ public class _wmPMapMove : MonoBehaviour
 		_position.z = _zValue;
 		GameObject.Find("playerAvatar").transform.position = _position;
 		
-		if(Input.GetTouch(0).phase == TouchPhase.Ended)
+		if(Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Ended)
 		{
 			nextframe = Time.time+0.5f;
 			
 			//if touch inside box top
-			if(Input.GetTouch(0).position.y > 0.7f)
+			if(Input.GetTouch(0).position.y / Screen.height > 0.7f)
 			{
 				livey = 0.65f;
 				clickCount = 1;
 			}
 			//if touch inside box middle
-			else if(Input.GetTouch(0).position.y < 0.7f && Input.GetTouch(0).position.y > 0.2f)
+			else if(Input.GetTouch(0).position.y / Screen.height < 0.7f && Input.GetTouch(0).position.y / Screen.height > 0.2f)
 			{
-				livey = Input.GetTouch(0).position.y;
+				livey = Input.GetTouch(0).position.y / Screen.height;
 				clickCount = 1;
 			}
 			//if touch inside box bottom
-			else if(Input.GetTouch(0).position.y < 0.2f)
+			else if(Input.GetTouch(0).position.y / Screen.height < 0.2f)
 			{
 				livey = 0.2f;
 				clickCount = 1;
 			}
 			
 			//if touch inside box left
-			if(Input.GetTouch(0).position.x < 0.25f)
+			if(Input.GetTouch(0).position.x / Screen.width < 0.25f)
 			{
 				livex = 0.3f;
 				clickCount = 1;
 			}
-			else if(Input.GetTouch(0).position.x < 0.25f && Input.GetTouch(0).position.x > 0.88f)
+			else if(Input.GetTouch(0).position.x / Screen.width >= 0.25f && Input.GetTouch(0).position.x / Screen.width <= 0.88f)
 			{
-				livex = Input.GetTouch(0).position.x;
+				livex = Input.GetTouch(0).position.x / Screen.width;
 				clickCount = 1;
 			}
 			//if touch inside box right
-			else if(Input.GetTouch(0).position.x > 0.88f)
+			else if(Input.GetTouch(0).position.x / Screen.width > 0.88f)
 			{
 				livex = 0.88f;
 				clickCount = 1;
@@ -192,7 +195,7 @@ public class _wmPMapMove : MonoBehaviour
 		
 		if(PlayerPrefs.GetInt("deady") == 1)
 		{
-			if(PlayerPrefs.GetFloat("mapposx") <= livex && PlayerPrefs.GetFloat("mapposy") <= livey)
+			if(PlayerPrefs.GetFloat("mapposx") >= livex && PlayerPrefs.GetFloat("mapposy") >= livey)
 			{
 				PlayerPrefs.SetInt("direction", 5);
 				clickCount = 0;
@@ -201,7 +204,7 @@ public class _wmPMapMove : MonoBehaviour
 		}
 		else if(PlayerPrefs.GetInt("deady") == 2)
 		{
-			if(PlayerPrefs.GetFloat("mapposx") <= livex && PlayerPrefs.GetFloat("mapposy") >= livey)
+			if(PlayerPrefs.GetFloat("mapposx") >= livex && PlayerPrefs.GetFloat("mapposy") <= livey)
 			{
 				PlayerPrefs.SetInt("direction", 5);
 				clickCount = 0;
@@ -210,7 +213,7 @@ public class _wmPMapMove : MonoBehaviour
 		}
 		else if(PlayerPrefs.GetInt("deady") == 3)
 		{
-			if(PlayerPrefs.GetFloat("mapposx") >= livex && PlayerPrefs.GetFloat("mapposy") <= livey)
+			if(PlayerPrefs.GetFloat("mapposx") <= livex && PlayerPrefs.GetFloat("mapposy") >= livey)
 			{
 				PlayerPrefs.SetInt("direction", 5);
 				clickCount = 0;
@@ -219,7 +222,7 @@ public class _wmPMapMove : MonoBehaviour
 		}
 		else if(PlayerPrefs.GetInt("deady") == 4)
 		{
-			if(PlayerPrefs.GetFloat("mapposx") >= livex && PlayerPrefs.GetFloat("mapposy") >= livey)
+			if(PlayerPrefs.GetFloat("mapposx") <= livex && PlayerPrefs.GetFloat("mapposy") <= livey)
 			{
 				PlayerPrefs.SetInt("direction", 5);
 				clickCount = 0;

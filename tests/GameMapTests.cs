@@ -62,14 +62,17 @@ public class GameMapTests
 		Assert.Equal(0.5f, avatar.position.x);
 		Assert.Equal(0.3f, avatar.position.y);
 
-		// Taps are in pixels, so any tap heads right and up; the code stops the walk after one step.
-		Play.Then("tap _shieldTexture[0]", "wait 0.4");
-		Assert.Equal(0.5f, avatar.position.x);
-		Play.Then("wait 0.2");
-		Assert.Equal(0.51f, PlayerPrefs.GetFloat("mapposx"), 3);
-		Assert.Equal(0.31f, PlayerPrefs.GetFloat("mapposy"), 3);
-		Assert.Equal(0.51f, avatar.position.x, 3);
-		Assert.Equal(0.31f, avatar.position.y, 3);
-		Assert.Equal(5, PlayerPrefs.GetInt("direction"));
+		// A tap on _shieldTexture[0] (0.796, 0.283 of the screen): a step right and down each half second.
+		Play.Then("tap _shieldTexture[0]", "wait 1.5");
+		Assert.Equal(0.52f, avatar.position.x, 3);
+		Assert.Equal(0.28f, avatar.position.y, 3);
+		// Then it stops at the tap and stays there.
+		Play.Then("wait 20");
+		Assert.Equal(0.796f, avatar.position.x, 2);
+		Assert.Equal(0.283f, avatar.position.y, 2);
+		Assert.Equal(5, PlayerPrefs.GetInt("deady"));
+		Vector3 stopped = avatar.position;
+		Play.Then("wait 2");
+		Assert.Equal(stopped, avatar.position);
 	}
 }

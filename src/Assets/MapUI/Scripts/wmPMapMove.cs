@@ -16,13 +16,15 @@ public class wmPMapMove : MonoBehaviour {
 	//==================MULAN GERAK FUNIT KE MAP==========================
 	//fungsi penggerak terakhir untuk gerak funit
 	public void Start () {
-		Touch touch = Input.GetTouch(0);
-		Vector2 touchDeltaPosition = touch.position;
-		touchDeltaPosition.x = PlayerPrefs.GetFloat("mapposx");
-		
-		Touch touch2 = Input.GetTouch(0);
-		Vector2 touchDeltaPosition2 = touch2.position;
-		touchDeltaPosition2.y = PlayerPrefs.GetFloat("mapposy");
+		if(Input.touchCount > 0){
+			Touch touch = Input.GetTouch(0);
+			Vector2 touchDeltaPosition = touch.position;
+			touchDeltaPosition.x = PlayerPrefs.GetFloat("mapposx");
+			
+			Touch touch2 = Input.GetTouch(0);
+			Vector2 touchDeltaPosition2 = touch2.position;
+			touchDeltaPosition2.y = PlayerPrefs.GetFloat("mapposy");
+		}
 		
 		PlayerPrefs.SetInt("direction",5);
 		PlayerPrefs.SetInt("deady",0);
@@ -50,32 +52,32 @@ public class wmPMapMove : MonoBehaviour {
 		GameObject.Find("playerAvatar").transform.position = pmzz;
 	
 		//click controller
-		if(Input.GetTouch(0).phase == TouchPhase.Ended ){
+		if(Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Ended ){
 			nextframe = Time.time + 0.5f;
 			
 			//menjangkau ruang yang terhad
-			if(Input.GetTouch(0).position.y > 0.7f ){
+			if(Input.GetTouch(0).position.y / Screen.height > 0.7f ){
 				livey = 0.65f;
 				clickCount = 1;
 			}
-			else if(Input.GetTouch(0).position.y < 0.7f && Input.GetTouch(0).position.y > 0.2f){
-				livey = Input.GetTouch(0).position.y;
+			else if(Input.GetTouch(0).position.y / Screen.height < 0.7f && Input.GetTouch(0).position.y / Screen.height > 0.2f){
+				livey = Input.GetTouch(0).position.y / Screen.height;
 				clickCount = 1;
 			}
-			else if(Input.GetTouch(0).position.y < 0.2f ){
+			else if(Input.GetTouch(0).position.y / Screen.height < 0.2f ){
 				livey = 0.2f;
 				clickCount = 1;
 			}
 			
-			if(Input.GetTouch(0).position.x < 0.25f){
+			if(Input.GetTouch(0).position.x / Screen.width < 0.25f){
 				livex = 0.3f;
 				clickCount = 1;
 			}
-			else if(Input.GetTouch(0).position.x >= 0.25f && Input.GetTouch(0).position.x <=0.88f){
-				livex = Input.GetTouch(0).position.x;
+			else if(Input.GetTouch(0).position.x / Screen.width >= 0.25f && Input.GetTouch(0).position.x / Screen.width <=0.88f){
+				livex = Input.GetTouch(0).position.x / Screen.width;
 				clickCount = 1;
 			}
-			else if(Input.GetTouch(0).position.x > 0.88f){
+			else if(Input.GetTouch(0).position.x / Screen.width > 0.88f){
 				livex = 0.88f;
 				clickCount = 1;
 			}
@@ -140,28 +142,28 @@ public class wmPMapMove : MonoBehaviour {
 		}
 		//auto stop
 		if(PlayerPrefs.GetInt("deady") == 1){
-			if(PlayerPrefs.GetFloat("mapposx") <= livex && PlayerPrefs.GetFloat("mapposy") <= livey){
+			if(PlayerPrefs.GetFloat("mapposx") >= livex && PlayerPrefs.GetFloat("mapposy") >= livey){
 				PlayerPrefs.SetInt("direction",5);
 				clickCount = 0;
 				PlayerPrefs.SetInt("deady",5);
 			}
 		}
 		else if(PlayerPrefs.GetInt("deady") == 2){
-			if(PlayerPrefs.GetFloat("mapposx") <= livex && PlayerPrefs.GetFloat("mapposy") >= livey){
-				PlayerPrefs.SetInt("direction",5);
-				clickCount = 0;
-				PlayerPrefs.SetInt("deady",5);
-			}
-		}
-		else if(PlayerPrefs.GetInt("deady") == 3){
 			if(PlayerPrefs.GetFloat("mapposx") >= livex && PlayerPrefs.GetFloat("mapposy") <= livey){
 				PlayerPrefs.SetInt("direction",5);
 				clickCount = 0;
 				PlayerPrefs.SetInt("deady",5);
 			}
 		}
+		else if(PlayerPrefs.GetInt("deady") == 3){
+			if(PlayerPrefs.GetFloat("mapposx") <= livex && PlayerPrefs.GetFloat("mapposy") >= livey){
+				PlayerPrefs.SetInt("direction",5);
+				clickCount = 0;
+				PlayerPrefs.SetInt("deady",5);
+			}
+		}
 		else if(PlayerPrefs.GetInt("deady") == 4){
-			if(PlayerPrefs.GetFloat("mapposx") >= livex && PlayerPrefs.GetFloat("mapposy") >= livey){
+			if(PlayerPrefs.GetFloat("mapposx") <= livex && PlayerPrefs.GetFloat("mapposy") <= livey){
 				PlayerPrefs.SetInt("direction",5);
 				clickCount = 0;
 				PlayerPrefs.SetInt("deady",5);

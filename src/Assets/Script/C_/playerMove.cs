@@ -11,13 +11,14 @@ public class playerMove : MonoBehaviour {
 	}
 	
 	void Update () {
+	if (Input.touchCount == 0) return;
 	
 	float smoothX = Mathf.SmoothDamp(thisTransform.position.x, Input.GetTouch(0).position.x, ref velocity.x, smoothTime);
 	Vector3 movePositionX = thisTransform.position;
 	movePositionX.x = smoothX;
 	thisTransform.position = movePositionX;
 	
-	float smoothY = Mathf.SmoothDamp(thisTransform.position.y,Screen.height-Input.GetTouch(0).position.y, ref velocity.y, smoothTime);
+	float smoothY = Mathf.SmoothDamp(thisTransform.position.y,Input.GetTouch(0).position.y, ref velocity.y, smoothTime);
 
 	
 	Vector3 movePositionY = thisTransform.position;

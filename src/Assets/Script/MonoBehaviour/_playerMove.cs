@@ -22,7 +22,7 @@ public class _playerMove : MonoBehaviour {
 		newPosition.x = newPositionX;
 		thisTransform.position = newPosition;
 		
-		var newPositionY = Mathf.SmoothDamp(thisTransform.position.y, Screen.height - Input.GetTouch(0).position.y, ref velocity.y, smoothTime);
+		var newPositionY = Mathf.SmoothDamp(thisTransform.position.y, Input.GetTouch(0).position.y, ref velocity.y, smoothTime);
 		var newPosition2 = thisTransform.position;
 		newPosition2.y = newPositionY;
 		thisTransform.position = newPosition2;

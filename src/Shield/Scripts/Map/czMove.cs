@@ -41,6 +41,7 @@ public class czMove : UnityEngine.MonoBehaviour
                     }
                     else
                     {
+                        UnityEngine.PlayerPrefs.SetInt("direction", 4);
                         float _py;
                         UnityEngine.Vector3 _vy;
                         _py = player.position.x + 0.0009f;
