@@ -114,7 +114,7 @@ public class wmGameMap3 : MonoBehaviour
 		}		
 		
 		
-		if((Time.time < _timer) && (PlayerPrefs.GetInt("LevelControl") == 0))
+		if(PlayerPrefs.GetInt("LevelControl") == 0)
 		{
 			_chatCount = 0;			
 			_textContainer.enabled = true;
@@ -205,6 +205,9 @@ public class wmGameMap3 : MonoBehaviour
 			_timer = Time.time + 8;
 		}
 	
+		if(Input.touchCount == 0)
+			return;
+		
         if (eTexture[0].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[0].enabled == fz)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended) 

@@ -44,7 +44,8 @@ private float _timer;
 			PlayerPrefs.SetInt("AI",0);
 		PlayerPrefs.SetInt("mixDeluxe",1);
 		PlayerPrefs.SetInt("Option",4);
-		PlayerPrefs.SetInt("Friend",0);
+		if(PlayerPrefs.GetInt("LevelControl") == 0)
+			PlayerPrefs.SetInt("Friend",0);
 		
 		
 		textColor(Color.black);
@@ -105,7 +106,7 @@ private float _timer;
 		
 		_friendText.text = "Friend : " + PlayerPrefs.GetInt("Friend");
 
-	if(Time.time < _timer && PlayerPrefs.GetInt("LevelControl") == 0)
+	if(PlayerPrefs.GetInt("LevelControl") == 0)
 		{
 				_chatCount = 0;
 			
@@ -231,6 +232,8 @@ private float _timer;
 			_timer = Time.time + 2;
 		}
 		
+		if(Input.touchCount == 0)
+			return;
 		
 if(_counterDude.HitTest(Input.GetTouch(0).position) && _chatCount == 1)
 	{

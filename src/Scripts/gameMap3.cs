@@ -44,7 +44,8 @@ public class gameMap3 : MonoBehaviour
 		PlayerPrefs.SetInt("AI", 			0);
 		PlayerPrefs.SetInt("mixDeluxe",		3);
 		PlayerPrefs.SetInt("Option",		6);
-		PlayerPrefs.SetInt("Friend", 		0);
+		if( PlayerPrefs.GetInt("LevelControl")==0)
+			PlayerPrefs.SetInt("Friend", 		0);
 		textColor(Color.black);
 		_textContainer.enabled	= false;
 		_textContent.enabled	= false;
@@ -96,7 +97,7 @@ public class gameMap3 : MonoBehaviour
     	addShield(0);
         _friendText.text 			= "Friend : " + PlayerPrefs.GetInt("Friend");
         
-        if( Time.time < _timer && PlayerPrefs.GetInt("LevelControl")==0)
+        if( PlayerPrefs.GetInt("LevelControl")==0)
         {
 			_chatCount				= 0;
 			_textContainer.enabled	= true;

@@ -40,8 +40,7 @@ public class _wmGameMap3 : UnityEngine.MonoBehaviour {
     public virtual void Update() {
         this.addShield(0);
         this._friendText.text = ("Friend : " + UnityEngine.PlayerPrefs.GetInt("Friend"));
-        if (((UnityEngine.Time.time < this._timer)) 
-                    && ((UnityEngine.PlayerPrefs.GetInt("LevelControl") == 0))) {
+        if ((UnityEngine.PlayerPrefs.GetInt("LevelControl") == 0)) {
             this._chatCount = 0;
             this._textContainer.enabled = true;
             this._textContent.enabled = true;

@@ -67,7 +67,7 @@ public class wmGameMap2 : MonoBehaviour {
 		}
 		
 		
-		if(Time.time < _timer && PlayerPrefs.GetInt("LevelControl") == 0){
+		if(PlayerPrefs.GetInt("LevelControl") == 0){
 			_chatCount = 0;
 			_textContainer.enabled = true;
 			_textContent.enabled = true;
@@ -136,6 +136,8 @@ public class wmGameMap2 : MonoBehaviour {
 			_chatCount = 2;
 			_timer = Time.time + 8;
 		}
+		
+		if(Input.touchCount == 0) return;
 		
 		if(_counterDude.HitTest(Input.GetTouch(0).position))
 			if (Input.GetTouch(0).phase == TouchPhase.Ended) 

@@ -54,7 +54,7 @@ public class _gameMap1 : MonoBehaviour {
 		PlayerPrefs.SetInt("AI", 0);
 		PlayerPrefs.SetInt("mixDeluxe", 1);
 		PlayerPrefs.SetInt("Option", 4);
-		PlayerPrefs.SetInt("Friend", 0);
+		if(PlayerPrefs.GetInt("LevelControl") == 0) PlayerPrefs.SetInt("Friend", 0);
 		textColor(Color.black);
 		_textContainer.enabled = false;
 		_textContent.enabled = false;
@@ -100,7 +100,7 @@ public class _gameMap1 : MonoBehaviour {
 		addShield(0);
 		_friendText.text = "Friend : " + PlayerPrefs.GetInt("Friend");		
 		
-		if(Time.time < _timer && PlayerPrefs.GetInt("LevelControl") == 0) {
+		if(PlayerPrefs.GetInt("LevelControl") == 0) {
 			_chatCount = 0;
 			_textContainer.enabled = true;
 		    _textContent.enabled = true;

@@ -74,7 +74,10 @@ public class gameMap2 : MonoBehaviour
 		PlayerPrefs.SetInt("AI", 0);
 		PlayerPrefs.SetInt("mixDeluxe", 2);
 		PlayerPrefs.SetInt("Option", 5);
-		PlayerPrefs.SetInt("Friend", 0);
+		if (PlayerPrefs.GetInt("LevelControl") == 0)
+		{
+			PlayerPrefs.SetInt("Friend", 0);
+		}
 		textColor(Color.black);
 		_textContainer.enabled = false;
 		_textContent.enabled = false;
@@ -119,7 +122,7 @@ public class gameMap2 : MonoBehaviour
 	{
 		addShield(0);
 		_friendText.text = RuntimeServices.op_Addition("Friend : ", PlayerPrefs.GetInt("Friend"));
-		if (!(Time.time >= _timer) && PlayerPrefs.GetInt("LevelControl") == 0)
+		if (PlayerPrefs.GetInt("LevelControl") == 0)
 		{
 			_chatCount = 0;
 			_textContainer.enabled = true;
@@ -548,6 +551,10 @@ public class gameMap2 : MonoBehaviour
 		{
 			_chatCount = 6;
 			_timer = Time.time + 2f;
+		}
+		if (Input.touchCount == 0)
+		{
+			return;
 		}
 		if (_counterDude.HitTest(Input.GetTouch(0).position) && _chatCount == 1)
 		{

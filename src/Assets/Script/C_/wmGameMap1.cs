@@ -90,7 +90,7 @@ public class wmGameMap1 : MonoBehaviour {
 		}
 
 		//Introduction
-		if (Time.time < _timer && PlayerPrefs.GetInt("LevelControl")==0) {
+		if (PlayerPrefs.GetInt("LevelControl")==0) {
 			_chatCount = 0;
 			_textContainer.enabled = true;
 			_textContent.enabled =true;
@@ -173,6 +173,8 @@ public class wmGameMap1 : MonoBehaviour {
 				_chatCount = 2;
 			_timer = Time.time +8;
 		}
+
+		if (Input.touchCount == 0) return;
 
 		/**** COUNTER DUDE ********/
 			if (_counterDude.HitTest (Input.GetTouch (0).position) && _chatCount == 1) {

@@ -71,7 +71,10 @@ public class _gameMap2 : MonoBehaviour
 		PlayerPrefs.SetInt("AI", 0);
 		PlayerPrefs.SetInt("mixDeluxe", 2);
 		PlayerPrefs.SetInt("Option", 5);
-		PlayerPrefs.SetInt("Friend", 0);
+		if (PlayerPrefs.GetInt("LevelControl") == 0)
+		{
+			PlayerPrefs.SetInt("Friend", 0);
+		}
 		textColor(Color.black);
 		_textContainer.enabled = false;
 		_textContent.enabled = false;
@@ -116,7 +119,7 @@ public class _gameMap2 : MonoBehaviour
 	{
 		addShield(0);
 		_friendText.text = RuntimeServices.op_Addition("Friend : ", PlayerPrefs.GetInt("Friend"));
-		if (Time.time < _timer && PlayerPrefs.GetInt("LevelControl") == 0)
+		if (PlayerPrefs.GetInt("LevelControl") == 0)
 		{
 			_chatCount = 0;
 			_textContainer.enabled = true;
