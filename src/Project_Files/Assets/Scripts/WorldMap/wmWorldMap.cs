@@ -330,6 +330,9 @@ public class wmWorldMap : MonoBehaviour
 			_lock[2].enabled = false;
 		}
 	
+		if(Input.touchCount == 0)
+			return;
+		
 		if(_map[0].HitTest(Input.GetTouch(0).position))
 		{
 			if(Input.GetTouch(0).phase == TouchPhase.Ended)
