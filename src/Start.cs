@@ -632,7 +632,7 @@ _counter = 0;
 tmr = 1;
 }
 
- if(Time.time < _timer && _counter == 1 && PlayerPrefs.GetInt("Shield") != 0)
+ if(_counter == 1 && PlayerPrefs.GetInt("Shield") != 0)
 {
 _textContent.text = _feedback;
     if(Time.time > _timer-0.1F)
@@ -645,13 +645,16 @@ _textContent.text = _feedback;
         else if(PlayerPrefs.GetInt("Level") == 3)
         Application.LoadLevel("Game Map Three");
     }
-}else if(Time.time < _timer && _counter == 1 && PlayerPrefs.GetInt("Shield") == 0)
+}else if(_counter == 1 && PlayerPrefs.GetInt("Shield") == 0)
 {
 	_textContent.text = "Game Over";
 	if(Time.time > _timer-0.1F)
         Application.LoadLevel("Game Over");
 
 }
+
+if(Input.touchCount == 0)
+	return;
 
      if(_armSlave[a1].HitTest(Input.GetTouch(0).position) && _counter == 0
     	 || _hentai[0].HitTest(Input.GetTouch(0).position) && _counter == 0)
@@ -660,10 +663,10 @@ _textContent.text = _feedback;
       {
 
 		Color answerColor = _hentai[0].color;
-		answerColor.r = 221;
-		answerColor.g = 211;
-		answerColor.b = 41;
-		answerColor.a = 128;
+		answerColor.r = 221/255f;
+		answerColor.g = 211/255f;
+		answerColor.b = 41/255f;
+		answerColor.a = 128/255f;
 		_hentai[0].color = answerColor;
 		PlayerPrefs.SetInt("ClickedTingTung",1);
 			if(temp == 0)
@@ -1202,10 +1205,10 @@ _textContent.text = _feedback;
   if (Input.GetTouch(0).phase == TouchPhase.Ended) 
       {
 		Color answerColor = _hentai[1].color;
-		answerColor.r = 221;
-		answerColor.g = 211;
-		answerColor.b = 41;
-		answerColor.a = 128;
+		answerColor.r = 221/255f;
+		answerColor.g = 211/255f;
+		answerColor.b = 41/255f;
+		answerColor.a = 128/255f;
 		_hentai[1].color = answerColor;
 		PlayerPrefs.SetInt("ClickedTingTung",1);
 		
@@ -1745,10 +1748,10 @@ _textContent.text = _feedback;
       {
 
 		Color answerColor = _hentai[2].color;
-		answerColor.r = 221;
-		answerColor.g = 211;
-		answerColor.b = 41;
-		answerColor.a = 128;
+		answerColor.r = 221/255f;
+		answerColor.g = 211/255f;
+		answerColor.b = 41/255f;
+		answerColor.a = 128/255f;
 		_hentai[2].color = answerColor;
 		PlayerPrefs.SetInt("ClickedTingTung",1);
 

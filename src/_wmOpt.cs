@@ -21,8 +21,8 @@ public class _wmOpt : MonoBehaviour
 		bool _on = true;
 		if(_once == 10)
 		{
-			if(PlayerPrefs.GetInt("Option") != 4 || PlayerPrefs.GetInt("Option") != 5 || 
-				PlayerPrefs.GetInt("Option") != 6 || PlayerPrefs.GetInt("Option") != 3)
+			if(PlayerPrefs.GetInt("Option") != 4 && PlayerPrefs.GetInt("Option") != 5 && 
+				PlayerPrefs.GetInt("Option") != 6 && PlayerPrefs.GetInt("Option") != 3)
 			{
 				GameObject.Find("Game Logo").GetComponent<wmAutoText>().AutoText("Sila tekan OK button untuk kembali ke \nmenu asal dan tekan X button untuk \nkembali bermain.");
 				_btnHome.enabled = false;
@@ -43,6 +43,9 @@ public class _wmOpt : MonoBehaviour
 			
 			_once = 8;
 		}
+		
+		if(Input.touchCount == 0)
+			return;
 		
 		//ok button Main Menu
 		//------------------

@@ -12,7 +12,7 @@ public class _wmPause : MonoBehaviour
 	
 	public virtual void Update ()
 	{
-	  	if (_pause.HitTest(Input.GetTouch(0).position))
+	  	if (Input.touchCount > 0 && _pause.HitTest(Input.GetTouch(0).position))
 		{ 
 			if(Input.GetTouch(0).phase == TouchPhase.Ended)
 			{

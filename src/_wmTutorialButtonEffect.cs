@@ -20,22 +20,22 @@ public class _wmTutorialButtonEffect : MonoBehaviour
 	public virtual void Start()
 	{
 		Color color = nbtn.color;
-		color.r = 128f;
+		color.r = 0.5f;
 		nbtn.color = color;
 		color = nbtn.color;
-		color.g = 128f;
+		color.g = 0.5f;
 		nbtn.color = color;
 		color = nbtn.color;
-		color.b = 128f;
+		color.b = 0.5f;
 		nbtn.color = color;
 		color = bbtn.color;
-		color.r = 128f;
+		color.r = 0.5f;
 		bbtn.color = color;
 		color = bbtn.color;
-		color.g = 128f;
+		color.g = 0.5f;
 		bbtn.color = color;
 		color = bbtn.color;
-		color.b = 128f;
+		color.b = 0.5f;
 		bbtn.color = color;
 	}
 
@@ -55,20 +55,20 @@ public class _wmTutorialButtonEffect : MonoBehaviour
 			color.r = 0f;
 			nbtn.color = color;
 			color = nbtn.color;
-			color.g = 255f;
+			color.g = 1f;
 			nbtn.color = color;
 			color = nbtn.color;
 			color.b = 0f;
 			nbtn.color = color;
 			yield return new WaitForSeconds(delay);
 			color = nbtn.color;
-			color.r = 128f;
+			color.r = 0.5f;
 			nbtn.color = color;
 			color = nbtn.color;
-			color.g = 128f;
+			color.g = 0.5f;
 			nbtn.color = color;
 			color = nbtn.color;
-			color.b = 128f;
+			color.b = 0.5f;
 			nbtn.color = color;
 			PlayerPrefs.SetInt("tutoBtn", 0);
 		}
@@ -78,20 +78,20 @@ public class _wmTutorialButtonEffect : MonoBehaviour
 			color.r = 0f;
 			bbtn.color = color;
 			color = bbtn.color;
-			color.g = 255f;
+			color.g = 1f;
 			bbtn.color = color;
 			color = bbtn.color;
 			color.b = 0f;
 			bbtn.color = color;
 			yield return new WaitForSeconds(delay);
 			color = bbtn.color;
-			color.r = 128f;
+			color.r = 0.5f;
 			bbtn.color = color;
 			color = bbtn.color;
-			color.g = 128f;
+			color.g = 0.5f;
 			bbtn.color = color;
 			color = bbtn.color;
-			color.b = 128f;
+			color.b = 0.5f;
 			bbtn.color = color;
 			PlayerPrefs.SetInt("tutoBtn", 0);
 		}

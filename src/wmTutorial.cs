@@ -81,6 +81,9 @@ public class wmTutorial : MonoBehaviour {
 		else
 			_backTexture.enabled = true;
 		
+		if(Input.touchCount == 0)
+			return;
+		
 		if(_nextTexture.HitTest(Input.GetTouch(0).position) && _tutorialPage == 1){
 			if(Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("ClickedTingTung",1);

@@ -10,14 +10,14 @@ public class wmTutorialButtonEffect : MonoBehaviour {
 	
 	void Start () {
 		Color nColor = nbtn.color;
-		nColor.r = 128;
-		nColor.g = 128;
-		nColor.b = 128;
+		nColor.r = 0.5f;
+		nColor.g = 0.5f;
+		nColor.b = 0.5f;
 		nbtn.color = nColor;
 		Color bColor = bbtn.color;
-		bColor.r = 128;
-		bColor.g = 128;
-		bColor.b = 128;
+		bColor.r = 0.5f;
+		bColor.g = 0.5f;
+		bColor.b = 0.5f;
 		bbtn.color = bColor;
 	}
 	
@@ -30,28 +30,28 @@ public class wmTutorialButtonEffect : MonoBehaviour {
 		if(PlayerPrefs.GetInt("tutoBtn") == 1){
 			Color nColor = nbtn.color;
 			nColor.r = 0;
-			nColor.g = 255;
+			nColor.g = 1f;
 			nColor.b = 0;
 			nbtn.color = nColor;
 			yield return new WaitForSeconds (delay);
 			nColor = nbtn.color;
-			nColor.r = 128;
-			nColor.g = 128;
-			nColor.b = 128;
+			nColor.r = 0.5f;
+			nColor.g = 0.5f;
+			nColor.b = 0.5f;
 			nbtn.color = nColor;
 			PlayerPrefs.SetInt("tutoBtn",0);
 		}
 		else if(PlayerPrefs.GetInt("tutoBtn") == 2){
 			Color bColor = bbtn.color;
 			bColor.r = 0;
-			bColor.g = 255;
+			bColor.g = 1f;
 			bColor.b = 0;
 			bbtn.color = bColor;
 			yield return new WaitForSeconds (delay);
 			bColor = bbtn.color;
-			bColor.r = 128;
-			bColor.g = 128;
-			bColor.b = 128;
+			bColor.r = 0.5f;
+			bColor.g = 0.5f;
+			bColor.b = 0.5f;
 			bbtn.color = bColor;
 			PlayerPrefs.SetInt("tutoBtn",0);
 		}

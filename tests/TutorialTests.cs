@@ -27,11 +27,11 @@ public class TutorialTests
 	{
 		Play.From("Tutorial", "tap _nextTexture");
 		GUITexture next = GameObject.Find("_nextTexture").GetComponent<GUITexture>();
-		Assert.Equal(255f, next.color.g);
+		Assert.Equal(1f, next.color.g);
 		Assert.Equal(0f, next.color.r);
 		Play.Then("wait 0.6");
-		Assert.Equal(128f, next.color.g);
-		Assert.Equal(128f, next.color.r);
+		Assert.Equal(0.5f, next.color.g);
+		Assert.Equal(0.5f, next.color.r);
 	}
 
 	[Fact]
@@ -42,7 +42,7 @@ public class TutorialTests
 		Play.Then("tap _nextTexture", "tap _nextTexture", "wait 2");
 		Assert.True(Play.Shown("_backTexture"));
 		Play.Then("tap _backTexture");
-		Assert.Equal(255f, GameObject.Find("_backTexture").GetComponent<GUITexture>().color.g);
+		Assert.Equal(1f, GameObject.Find("_backTexture").GetComponent<GUITexture>().color.g);
 		Play.Then("wait 2");
 		Assert.StartsWith("APA MAKSUD DADAH", Play.Text("EnemyText"));
 	}

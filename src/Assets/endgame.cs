@@ -18,7 +18,7 @@ private float multiplier = 1.5f;
 	void Update ()
 	{
 		
-if(_button.HitTest(Input.GetTouch(0).position))
+if(Input.touchCount > 0 && _button.HitTest(Input.GetTouch(0).position))
 	{
 		if(Input.GetTouch(0).phase == TouchPhase.Ended)
 		{

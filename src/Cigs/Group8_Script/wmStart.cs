@@ -555,7 +555,7 @@ public class _wmStart : MonoBehaviour
 			tmr = 1;
 		}
 		// ada shield
-		if (Time.time < _timer && _counter == 1 && PlayerPrefs.GetInt("Shield") != 0)
+		if (_counter == 1 && PlayerPrefs.GetInt("Shield") != 0)
 		{
 			_textContent.text = _feedback;
 			if(Time.time > _timer - (0.1f))
@@ -571,12 +571,15 @@ public class _wmStart : MonoBehaviour
 			}
 		}
 		// tak de shield
-		else if( (Time.time < _timer && _counter == 1) && (PlayerPrefs.GetInt("Shield") == 0) )
+		else if( (_counter == 1) && (PlayerPrefs.GetInt("Shield") == 0) )
 		{
 			_textContent.text = "Game Over";
 			if(Time.time > _timer - (0.1f))
 				Application.LoadLevel("Game Over");
 		}
+		
+		if(Input.touchCount == 0)
+			return;
 		
 		// ANSWER SET 1 MATA ARAK/ARM OR SLAVE
 		if( (_armSlave[a1].HitTest(Input.GetTouch(0).position) && _counter == 0) 
@@ -585,10 +588,10 @@ public class _wmStart : MonoBehaviour
 			if(Input.GetTouch(0).phase == TouchPhase.Ended)
 			{
 				Color clickColor = _hentai[0].color;
-				clickColor.r = 221;
-				clickColor.g = 211;
-				clickColor.b = 41;
-				clickColor.a = 128;
+				clickColor.r = 221/255f;
+				clickColor.g = 211/255f;
+				clickColor.b = 41/255f;
+				clickColor.a = 128/255f;
 				_hentai[0].color = clickColor;
 				//get back save var 1
 				PlayerPrefs.SetInt("ClickedTingTung", 1);
@@ -1124,10 +1127,10 @@ public class _wmStart : MonoBehaviour
 			if(Input.GetTouch(0).phase == TouchPhase.Ended)
 			{
 				Color clickColor = _hentai[1].color;
-				clickColor.r = 221;
-				clickColor.g = 211;
-				clickColor.b = 41;
-				clickColor.a = 128;
+				clickColor.r = 221/255f;
+				clickColor.g = 211/255f;
+				clickColor.b = 41/255f;
+				clickColor.a = 128/255f;
 				_hentai[1].color = clickColor;
 				//get back save var 2
 				PlayerPrefs.SetInt("ClickedTingTung", 1);
@@ -1661,10 +1664,10 @@ public class _wmStart : MonoBehaviour
 			if(Input.GetTouch(0).phase == TouchPhase.Ended)
 			{
 				Color clickColor = _hentai[2].color;
-				clickColor.r = 221;
-				clickColor.g = 211;
-				clickColor.b = 41;
-				clickColor.a = 128;
+				clickColor.r = 221/255f;
+				clickColor.g = 211/255f;
+				clickColor.b = 41/255f;
+				clickColor.a = 128/255f;
 				_hentai[2].color = clickColor;
 				//get back save var 3
 				PlayerPrefs.SetInt("ClickedTingTung", 1);

@@ -15,7 +15,7 @@ public class wmOpt : MonoBehaviour {
 		bool _btnDisplay = true;
 //===========================================================AUTO RESPONSE================================================
 		if(_once == 10){
-			if(PlayerPrefs.GetInt("Option") != 4 || PlayerPrefs.GetInt("Option") != 5 || PlayerPrefs.GetInt("Option") != 6 || PlayerPrefs.GetInt("Option") != 3){
+			if(PlayerPrefs.GetInt("Option") != 4 && PlayerPrefs.GetInt("Option") != 5 && PlayerPrefs.GetInt("Option") != 6 && PlayerPrefs.GetInt("Option") != 3){
 				GameObject.Find("Game Logo").GetComponent<wmAutoText>().AutoText
 				("Sila tekan OK button untuk kembali ke \nmenu asal dan tekan X button untuk \nkembali bermain.");
 				_btnHome.enabled = false;
@@ -33,6 +33,8 @@ public class wmOpt : MonoBehaviour {
 			_once = 8;
 		}
 //===========================================================TAP EVENT=====================================================
+		if(Input.touchCount == 0)
+			return;
 		if( _btntwin[0].HitTest( Input.GetTouch(0).position )){
 			if(Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("ClickedTingTung",1);

@@ -8,7 +8,7 @@ public class wmPause : MonoBehaviour {
 	
 	}
 	public void Update () {
-		if( _pause.HitTest( Input.GetTouch(0).position )){
+		if( Input.touchCount > 0 && _pause.HitTest( Input.GetTouch(0).position )){
 			if(Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("ClickedTingTung",1);
 				Application.LoadLevel("Option");

@@ -32,7 +32,7 @@ public class menuScene : MonoBehaviour {
 		fingercount++;
 		}
 
-		if(_pause.HitTest(Input.GetTouch(0).position)){
+		if(Input.touchCount > 0 && _pause.HitTest(Input.GetTouch(0).position)){
 				if(Input.GetTouch(0).phase == TouchPhase.Ended){
 					PlayerPrefs.SetInt("ClickedTingTung", 1);
 					Application.LoadLevel("Credit");
