@@ -68,8 +68,6 @@ public class wmGameMap1 : MonoBehaviour {
 
 
 	void Update () {
-		bool domo = true;
-
 
 		addShield (0);
 		_friendText.text = "Friend : "+PlayerPrefs.GetInt("Friend");
@@ -184,7 +182,7 @@ public class wmGameMap1 : MonoBehaviour {
 			}
 
 		/******** NPC BOI ***********/
-		if (eTexture[0].HitTest (Input.GetTouch (0).position)&& _chatCount == 1 && eTexture[0].enabled == domo) {
+		if (eTexture[0].HitTest (Input.GetTouch (0).position)&& _chatCount == 1 && eTexture[0].enabled) {
 			if(Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType",4);
 				PlayerPrefs.SetInt("tp",1);
@@ -195,7 +193,7 @@ public class wmGameMap1 : MonoBehaviour {
 			}
 		}
 		
-		if (eTexture[1].HitTest (Input.GetTouch (0).position)&& _chatCount == 1 && eTexture[1].enabled == domo) {
+		if (eTexture[1].HitTest (Input.GetTouch (0).position)&& _chatCount == 1 && eTexture[1].enabled) {
 			if(Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType",4);
 				PlayerPrefs.SetInt("tp",2);
@@ -206,7 +204,7 @@ public class wmGameMap1 : MonoBehaviour {
 			}
 		}
 
-		if (eTexture[2].HitTest (Input.GetTouch (0).position) && _chatCount == 1 && eTexture[2].enabled == domo) {
+		if (eTexture[2].HitTest (Input.GetTouch (0).position) && _chatCount == 1 && eTexture[2].enabled) {
 			if(Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType",4);
 				PlayerPrefs.SetInt("tp",3);
@@ -217,7 +215,7 @@ public class wmGameMap1 : MonoBehaviour {
 			}
 		}
 				
-		if (eTexture[3].HitTest (Input.GetTouch (0).position) && _chatCount == 1 && eTexture[3].enabled == domo) {
+		if (eTexture[3].HitTest (Input.GetTouch (0).position) && _chatCount == 1 && eTexture[3].enabled) {
 			if(Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType",4);
 				PlayerPrefs.SetInt("tp",4);
@@ -228,7 +226,7 @@ public class wmGameMap1 : MonoBehaviour {
 			}
 		}
 
-		if (eTexture[4].HitTest (Input.GetTouch (0).position) && _chatCount == 1 && eTexture[4].enabled == domo) {
+		if (eTexture[4].HitTest (Input.GetTouch (0).position) && _chatCount == 1 && eTexture[4].enabled) {
 			if(Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType",4);
 				PlayerPrefs.SetInt("tp",5);

@@ -46,7 +46,6 @@ public class wmGameMap2 : MonoBehaviour {
 	
 	public  virtual void  Update (){
 		
-		bool fn = true;
 		addShield(0);
 		
 		_friendText.text = "Friend : " + PlayerPrefs.GetInt("Friend");
@@ -145,7 +144,7 @@ public class wmGameMap2 : MonoBehaviour {
 					PlayerPrefs.SetInt("State", 2);
 				}
 		
-		if(eTexture[0].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[0].enabled == fn) {
+		if(eTexture[0].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[0].enabled) {
 			if (Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType", 5);
 				PlayerPrefs.SetInt("tp", 1);
@@ -156,7 +155,7 @@ public class wmGameMap2 : MonoBehaviour {
 				
 			}
 		
-		}else if(eTexture[1].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[1].enabled == fn) {
+		}else if(eTexture[1].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[1].enabled) {
 			if (Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType", 4);
 				PlayerPrefs.SetInt("tp", 2);
@@ -167,7 +166,7 @@ public class wmGameMap2 : MonoBehaviour {
 				
 			}
 		
-		}else if(eTexture[2].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[2].enabled == fn) {
+		}else if(eTexture[2].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[2].enabled) {
 			if (Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType", 4);
 				PlayerPrefs.SetInt("tp", 3);
@@ -178,7 +177,7 @@ public class wmGameMap2 : MonoBehaviour {
 				
 			}
 		
-		}else if(eTexture[3].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[3].enabled == fn) {
+		}else if(eTexture[3].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[3].enabled) {
 			if (Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType", 4);
 				PlayerPrefs.SetInt("tp", 4);
@@ -188,7 +187,7 @@ public class wmGameMap2 : MonoBehaviour {
 				Application.LoadLevel("Main Game");
 				
 			}
-		}else if(eTexture[4].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[4].enabled == fn) {
+		}else if(eTexture[4].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[4].enabled) {
 			if (Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType", 4);
 				PlayerPrefs.SetInt("tp", 5);
@@ -198,7 +197,7 @@ public class wmGameMap2 : MonoBehaviour {
 				Application.LoadLevel("Main Game");
 				
 			}
-		}else if(eTexture[5].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[5].enabled == fn) {
+		}else if(eTexture[5].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[5].enabled) {
 			if (Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType", 5);
 				PlayerPrefs.SetInt("tp", 6);
@@ -208,7 +207,7 @@ public class wmGameMap2 : MonoBehaviour {
 				Application.LoadLevel("Main Game");
 				
 			}
-		}else if(eTexture[6].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[6].enabled == fn) {
+		}else if(eTexture[6].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[6].enabled) {
 			if (Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType", 5);
 				PlayerPrefs.SetInt("tp", 7);
@@ -218,7 +217,7 @@ public class wmGameMap2 : MonoBehaviour {
 				Application.LoadLevel("Main Game");
 				
 			}
-		}else if(eTexture[7].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[7].enabled == fn) {
+		}else if(eTexture[7].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[7].enabled) {
 			if (Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType", 5);
 				PlayerPrefs.SetInt("tp", 8);
@@ -228,7 +227,7 @@ public class wmGameMap2 : MonoBehaviour {
 				Application.LoadLevel("Main Game");
 				
 			}
-		}else if(eTexture[8].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[8].enabled == fn) {
+		}else if(eTexture[8].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[8].enabled) {
 			if (Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType", 4);
 				PlayerPrefs.SetInt("tp", 9);
@@ -238,7 +237,7 @@ public class wmGameMap2 : MonoBehaviour {
 				Application.LoadLevel("Main Game");
 				
 			}
-		}else if(eTexture[9].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[9].enabled == fn) {
+		}else if(eTexture[9].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[9].enabled) {
 			if (Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("eType", 5);
 				PlayerPrefs.SetInt("tp", 10);

@@ -94,7 +94,6 @@ public class wmGameMap3 : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		bool fz = true;
 		addShield(0);
 		_friendText.text = "Friend : " + PlayerPrefs.GetInt("Friend");
 		
@@ -208,7 +207,7 @@ public class wmGameMap3 : MonoBehaviour
 		if(Input.touchCount == 0)
 			return;
 		
-        if (eTexture[0].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[0].enabled == fz)
+        if (eTexture[0].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[0].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended) 
             {
@@ -221,7 +220,7 @@ public class wmGameMap3 : MonoBehaviour
                 Application.LoadLevel("Main Game");
             }
         }
-		else if (eTexture[1].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[1].enabled == fz)
+		else if (eTexture[1].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[1].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -235,7 +234,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[2].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[2].enabled == fz)
+		else if (eTexture[2].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[2].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -249,7 +248,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[3].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[3].enabled == fz)
+		else if (eTexture[3].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[3].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -263,7 +262,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[4].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[4].enabled == fz)
+		else if (eTexture[4].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[4].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -277,7 +276,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[5].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[5].enabled == fz)
+		else if (eTexture[5].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[5].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -291,7 +290,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[6].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[6].enabled == fz)
+		else if (eTexture[6].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[6].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -305,7 +304,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[7].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[7].enabled == fz)
+		else if (eTexture[7].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[7].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -319,7 +318,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[8].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[8].enabled == fz)
+		else if (eTexture[8].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[8].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -333,7 +332,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[9].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[9].enabled == fz)
+		else if (eTexture[9].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[9].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -347,7 +346,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[10].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[10].enabled == fz)
+		else if (eTexture[10].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[10].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -361,7 +360,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[11].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[11].enabled == fz)
+		else if (eTexture[11].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[11].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -375,7 +374,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[12].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[12].enabled == fz)
+		else if (eTexture[12].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[12].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -389,7 +388,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[13].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[13].enabled == fz)
+		else if (eTexture[13].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[13].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
@@ -403,7 +402,7 @@ public class wmGameMap3 : MonoBehaviour
             }
         }
 		
-		else if (eTexture[14].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[14].enabled == fz)
+		else if (eTexture[14].HitTest(Input.GetTouch(0).position) && _chatCount == 1 && eTexture[14].enabled)
         {
             if (Input.GetTouch(0).phase == TouchPhase.Ended)
             {                
