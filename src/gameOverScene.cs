@@ -8,11 +8,11 @@ public class gameOverScene : MonoBehaviour {
 
 	public GUITexture[] _score;
 
-	private int domo;
+	private int _showScore;
 
 	// Use this for initialization
 	void Start () {
-		domo = 1;
+		_showScore = 1;
 		_score[0].enabled = false;
 		_score[1].enabled = false;
 		_score[2].enabled = false;
@@ -31,7 +31,7 @@ public class gameOverScene : MonoBehaviour {
 	}
 
 	void Update () {
-		if(PlayerPrefs.GetInt("Level") == 4 && domo == 1){
+		if(PlayerPrefs.GetInt("Level") == 4 && _showScore == 1){
 			_skull.enabled = false;
 			_home.enabled = true;
 			_text.text = " ";
@@ -91,7 +91,7 @@ public class gameOverScene : MonoBehaviour {
 				StartCoroutine(_score[9].GetComponent<endgame>().scoreEffect(_score[9]));
 			}
 			
-			domo = 244;
+			_showScore = 244;
 
 		}
 	}

@@ -308,7 +308,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		if (_questionCount == 1 && once == 1)
 		{
 			_chat = 2;
-			this.damn(question0);
+			this.showQuestion(question0);
 			if (Time.time > _timer)
 			{
 				once = 3;
@@ -317,7 +317,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		if (_questionCount == 2 && once == 1)
 		{
 			_chat = 2;
-			this.damn(question1);
+			this.showQuestion(question1);
 			if (Time.time > _timer)
 			{
 				once = 3;
@@ -326,7 +326,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		if (_questionCount == 3 && once == 1)
 		{
 			_chat = 2;
-			this.damn(question2);
+			this.showQuestion(question2);
 			if (Time.time > _timer)
 			{
 				once = 3;
@@ -335,7 +335,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		if (_questionCount == 4 && once == 1)
 		{
 			_chat = 2;
-			this.damn(question3);
+			this.showQuestion(question3);
 			if (Time.time > _timer)
 			{
 				once = 3;
@@ -344,7 +344,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		if (_questionCount == 5 && once == 1)
 		{
 			_chat = 2;
-			this.damn(question4);
+			this.showQuestion(question4);
 			if (Time.time > _timer)
 			{
 				once = 3;
@@ -353,7 +353,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		if (_questionCount == 6 && once == 1)
 		{
 			_chat = 2;
-			this.damn(question5);
+			this.showQuestion(question5);
 			if (Time.time > _timer)
 			{
 				once = 3;
@@ -362,7 +362,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		if (_questionCount == 7 && once == 1)
 		{
 			_chat = 2;
-			this.damn(question6);
+			this.showQuestion(question6);
 			if (Time.time > _timer)
 			{
 				once = 3;
@@ -371,7 +371,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		if (_questionCount == 8 && once == 1)
 		{
 			_chat = 2;
-			this.damn(question7);
+			this.showQuestion(question7);
 			if (Time.time > _timer)
 			{
 				once = 3;
@@ -380,7 +380,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		if (_questionCount == 9 && once == 1)
 		{
 			_chat = 2;
-			this.damn(question8);
+			this.showQuestion(question8);
 			if (Time.time > _timer)
 			{
 				once = 3;
@@ -389,7 +389,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		if (_questionCount == 10 && once == 1)
 		{
 			_chat = 2;
-			this.damn(question9);
+			this.showQuestion(question9);
 			if (Time.time > _timer)
 			{
 				once = 3;
@@ -533,7 +533,7 @@ public class wmFINALBOSS : MonoBehaviour {
 		}
 	}
 	
-	public virtual void damn(int qnum)
+	public virtual void showQuestion(int qnum)
 	{
 		if (qnum == 1)
 		{
