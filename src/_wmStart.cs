@@ -11,7 +11,7 @@ public class _wmStart : MonoBehaviour
 	public GUIText _textContent; // Main question/test for each type of temptation
 	public GUIText[] _textAnswer; // 3 Answers for each temptation question. Each answer will change every time the user clicks on one of temptation.
 	public GUITexture[] _yokodera; //Temptation image
-	private int temp;
+	private int temptation;
 	// Arm or Slave randomization
 	public GUITexture[] _komame;
 	public GUITexture[] _armSlave;
@@ -275,24 +275,24 @@ public class _wmStart : MonoBehaviour
 			_komame[2].enabled = true;
 		}
 		
-		// temp   0 -> rokok, 1 -> arak, 2 -> dadah
+		// temptation   0 -> rokok, 1 -> arak, 2 -> dadah
 		if (PlayerPrefs.GetInt("mixDeluxe") == 1)
 		{
-			temp = 0;
+			temptation = 0;
 			_yokodera[0].enabled = true;
 			_yokodera[1].enabled = false;
 			_yokodera[2].enabled = false;
 		}
 		else if (PlayerPrefs.GetInt("mixDeluxe") == 2)
 		{
-			temp = Random.Range(0,2);
-			if (temp == 1)
+			temptation = Random.Range(0,2);
+			if (temptation == 1)
 			{
 				_yokodera[0].enabled = false;
 				_yokodera[1].enabled = true;
 				_yokodera[2].enabled = false;
 			}
-			else if (temp == 0)
+			else if (temptation == 0)
 			{
 				_yokodera[0].enabled = true;
 				_yokodera[1].enabled = false;
@@ -301,20 +301,20 @@ public class _wmStart : MonoBehaviour
 		}
 		else if (PlayerPrefs.GetInt("mixDeluxe") == 3)
 		{
-			temp = Random.Range(0,3);
-			if (temp == 1)
+			temptation = Random.Range(0,3);
+			if (temptation == 1)
 			{
 				_yokodera[0].enabled = false;
 				_yokodera[1].enabled = true;
 				_yokodera[2].enabled = false;
 			}
-			else if (temp == 0)
+			else if (temptation == 0)
 			{
 				_yokodera[0].enabled = true;
 				_yokodera[1].enabled = false;
 				_yokodera[2].enabled = false;
 			}
-			else if (temp == 2)
+			else if (temptation == 2)
 			{
 				_yokodera[0].enabled = false;
 				_yokodera[1].enabled = false;
@@ -359,7 +359,7 @@ public class _wmStart : MonoBehaviour
 		else if(a3 == 3) _armSlave[11].enabled = true;
 
 		// UPDATE 2D TEXT TEMPTATION
-		if (temp == 0) // rokok/perokok
+		if (temptation == 0) // rokok/perokok
 		{
 			_textName.text = r1;
 			if(PlayerPrefs.GetInt("AI") == 1) // perokok
@@ -419,7 +419,7 @@ public class _wmStart : MonoBehaviour
 				else if(a3 == 3) _textAnswer[2].text = r3P3;
 			}
 		}
-		else if (temp == 1) // arak/kaki botol
+		else if (temptation == 1) // arak/kaki botol
 		{
 			_textName.text = arak1;
 			if(PlayerPrefs.GetInt("AI") == 1) // r. kaki botol
@@ -477,7 +477,7 @@ public class _wmStart : MonoBehaviour
 				else if(a3 == 3) _textAnswer[2].text = a3P3;
 			}
 		}
-		else if (temp == 2) // dadah/penagih dadah
+		else if (temptation == 2) // dadah/penagih dadah
 		{
 			_textName.text = d1;
 			if(PlayerPrefs.GetInt("AI") == 1) // r. penagih dadah
@@ -596,7 +596,7 @@ public class _wmStart : MonoBehaviour
 				//get back save var 1
 				PlayerPrefs.SetInt("ClickedTingTung", 1);
 				//Temptation - Rokok/Perokok
-				if(temp == 0)
+				if(temptation == 0)
 				{
 					//Who you facing - Perokok
 					if(PlayerPrefs.GetInt("AI") == 1)
@@ -768,7 +768,7 @@ public class _wmStart : MonoBehaviour
 						}
 				}
 				//Temptation - Arak/Kaki Botol
-				else if(temp == 1)
+				else if(temptation == 1)
 				{
 					//Who you facing - Kaki Botol
 					if(PlayerPrefs.GetInt("AI") == 1)
@@ -946,7 +946,7 @@ public class _wmStart : MonoBehaviour
 						}
 				}
 				//Temptation - Dadah/Penagih Dadah
-				else if(temp == 2)
+				else if(temptation == 2)
 				//Who you facing - Penagih Dadah
 					if(PlayerPrefs.GetInt("AI") == 1)
 					{
@@ -1135,7 +1135,7 @@ public class _wmStart : MonoBehaviour
 				//get back save var 2
 				PlayerPrefs.SetInt("ClickedTingTung", 1);
 				//temptation - Rokok/Perokok
-				if(temp == 0)
+				if(temptation == 0)
 				{
 					//Who you facing - Perokok
 					if(PlayerPrefs.GetInt("AI") == 1)
@@ -1307,7 +1307,7 @@ public class _wmStart : MonoBehaviour
 						}
 				}
 				//Temptation - Arak/Kaki Botol
-				else if(temp == 1)
+				else if(temptation == 1)
 				{
 					//Who you facing - Kaki Botol
 					if(PlayerPrefs.GetInt("AI") == 1)
@@ -1482,7 +1482,7 @@ public class _wmStart : MonoBehaviour
 						}
 				}
 				//Temptation - Dadah/Penagih Dadah
-				else if(temp == 2)
+				else if(temptation == 2)
 				{
 					//Who you facing - Penagih Dadah
 					if(PlayerPrefs.GetInt("AI") == 1)
@@ -1672,7 +1672,7 @@ public class _wmStart : MonoBehaviour
 				//get back save var 3
 				PlayerPrefs.SetInt("ClickedTingTung", 1);
 				//temptation - Rokok/Perokok
-				if(temp == 0)
+				if(temptation == 0)
 				{
 					//Who you facing - Perokok
 					if(PlayerPrefs.GetInt("AI") == 1)
@@ -1844,7 +1844,7 @@ public class _wmStart : MonoBehaviour
 						}
 				}
 				//Temptation - Arak/Kaki Botol
-				else if(temp == 1)
+				else if(temptation == 1)
 				{
 					//Who you facing - Kaki Botol
 					if(PlayerPrefs.GetInt("AI") == 1)
@@ -2019,7 +2019,7 @@ public class _wmStart : MonoBehaviour
 						}
 				}
 				//Temptation - Dadah/Penagih Dadah
-				else if(temp == 2)
+				else if(temptation == 2)
 				{
 					//Who you facing - Penagih Dadah
 					if(PlayerPrefs.GetInt("AI") == 1)

@@ -13,7 +13,7 @@ using UnityEngine;
  public GUITexture[] _hentai; 
 
  
- private int temp, a1, a2, a3;
+ private int temptation, a1, a2, a3;
  private float _timer;
  private string _feedback;
  private int _counter, tmr;
@@ -176,7 +176,7 @@ using UnityEngine;
 
 if(PlayerPrefs.GetInt("stage") == 1)
 {
-	temp = 0;
+	temptation = 0;
 	if(PlayerPrefs.GetInt("tp") == 1)
 		_yokodera[0].enabled = true;
 	if(PlayerPrefs.GetInt("tp") == 2)
@@ -195,9 +195,9 @@ if(PlayerPrefs.GetInt("stage") == 2)
 		|| PlayerPrefs.GetInt("tp") == 7
 		|| PlayerPrefs.GetInt("tp") == 8
 		|| PlayerPrefs.GetInt("tp") == 10)
-		temp = 1;
+		temptation = 1;
 	else
-		temp = 0;
+		temptation = 0;
 
 	if(PlayerPrefs.GetInt("tp") == 1)
 		_yokodera[5].enabled = true;
@@ -229,7 +229,7 @@ if(PlayerPrefs.GetInt("stage") == 3)
 		|| PlayerPrefs.GetInt("tp") == 13
 		|| PlayerPrefs.GetInt("tp") == 14
 		)
-		temp = 1;
+		temptation = 1;
 	else
 	if(PlayerPrefs.GetInt("tp") == 2
 		|| PlayerPrefs.GetInt("tp") == 5
@@ -237,9 +237,9 @@ if(PlayerPrefs.GetInt("stage") == 3)
 		|| PlayerPrefs.GetInt("tp") == 8
 		|| PlayerPrefs.GetInt("tp") == 12
 		)
-		temp = 0;
+		temptation = 0;
 	else
-		temp = 2;
+		temptation = 2;
 
 	if(PlayerPrefs.GetInt("tp") == 1)
 		_yokodera[10].enabled = true;
@@ -319,7 +319,7 @@ while(true)
 	else if(a3==3)
        _armSlave[11].enabled = true;   
 
-if(temp == 0) //tanya1
+if(temptation == 0) //tanya1
 {
 _textName.text = r1;
 
@@ -415,7 +415,7 @@ _textName.text = r1;
 				_textAnswer[2].text = r3P3;
 				}
 }
-else if(temp == 1) //tanya2
+else if(temptation == 1) //tanya2
 {
 _textName.text = arak1;
 
@@ -512,7 +512,7 @@ _textName.text = arak1;
 				_textAnswer[2].text = a3P3;
 				}
 }
-else if(temp == 2) //tanya3
+else if(temptation == 2) //tanya3
 {
 _textName.text = d1;
 
@@ -669,7 +669,7 @@ if(Input.touchCount == 0)
 		answerColor.a = 128/255f;
 		_hentai[0].color = answerColor;
 		PlayerPrefs.SetInt("ClickedTingTung",1);
-			if(temp == 0)
+			if(temptation == 0)
 			{
 				if(PlayerPrefs.GetInt("AI") == 1)
 				{
@@ -845,7 +845,7 @@ if(Input.touchCount == 0)
 				}
 				}
 			}
-			else if(temp == 1)
+			else if(temptation == 1)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
@@ -1022,7 +1022,7 @@ if(Input.touchCount == 0)
 				}
 				}
 			}
-			else if(temp == 2)
+			else if(temptation == 2)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
@@ -1212,7 +1212,7 @@ if(Input.touchCount == 0)
 		_hentai[1].color = answerColor;
 		PlayerPrefs.SetInt("ClickedTingTung",1);
 		
-			if(temp == 0)
+			if(temptation == 0)
 			{
 				if(PlayerPrefs.GetInt("AI") == 1)
 				{
@@ -1386,7 +1386,7 @@ if(Input.touchCount == 0)
 				}
 				}
 			}
-			else if(temp == 1)
+			else if(temptation == 1)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
@@ -1563,7 +1563,7 @@ if(Input.touchCount == 0)
 				}
 				}
 			}
-			else if(temp == 2)
+			else if(temptation == 2)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
@@ -1755,7 +1755,7 @@ if(Input.touchCount == 0)
 		_hentai[2].color = answerColor;
 		PlayerPrefs.SetInt("ClickedTingTung",1);
 
-			if(temp == 0)
+			if(temptation == 0)
 			{
 				if(PlayerPrefs.GetInt("AI") == 1)
 				{
@@ -1930,7 +1930,7 @@ if(Input.touchCount == 0)
 				}
 				}
 			}
-			else if(temp == 1)
+			else if(temptation == 1)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
@@ -2105,7 +2105,7 @@ if(Input.touchCount == 0)
 				}
 				}
 			}
-			else if(temp == 2)
+			else if(temptation == 2)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
