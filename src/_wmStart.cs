@@ -24,7 +24,7 @@ public class _wmStart : MonoBehaviour
 	private float _timer;
 	private string _feedback;
 	private int _counter;
-	private int tmr;
+	private int _answersOpen;
 	private float timerPlayerClick;
 	
 	// Mode 1: Perokok -> Cigs
@@ -252,7 +252,7 @@ public class _wmStart : MonoBehaviour
 		
 		textColor(Color.black);
 		_counter = 99;
-		tmr=0;
+		_answersOpen=0;
 		timerPlayerClick = Time.time + 2;
 		
 		// button color
@@ -549,10 +549,10 @@ public class _wmStart : MonoBehaviour
 		_friendText.text = "Friend : " + PlayerPrefs.GetInt("Friend");
 		
 		//update after game
-		if (Time.time > timerPlayerClick && tmr == 0)
+		if (Time.time > timerPlayerClick && _answersOpen == 0)
 		{
 			_counter = 0;
-			tmr = 1;
+			_answersOpen = 1;
 		}
 		// ada shield
 		if (_counter == 1 && PlayerPrefs.GetInt("Shield") != 0)

@@ -16,7 +16,7 @@ using UnityEngine;
  private int temptation, a1, a2, a3;
  private float _timer;
  private string _feedback;
- private int _counter, tmr;
+ private int _counter, _answersOpen;
  private float timerPlayerClick;
 
  private string r1, r1Q, r1P1, r1P2, r1P3, r1P0, r1F1, r1F2, r1F3, r1F0;
@@ -133,7 +133,7 @@ using UnityEngine;
 	textColor(Color.black);
 
 	_counter = 99;
-	tmr=0;
+	_answersOpen=0;
 
 	timerPlayerClick = Time.time + 2;
 
@@ -626,10 +626,10 @@ if(Time.time <= timerPlayerClick)
 
 }
 else
-if(tmr == 0)
+if(_answersOpen == 0)
 {
 _counter = 0;
-tmr = 1;
+_answersOpen = 1;
 }
 
  if(_counter == 1 && PlayerPrefs.GetInt("Shield") != 0)
