@@ -16,47 +16,39 @@ public class wmPlayerAvatar : MonoBehaviour {
 	public void Update () {	
 		if(PlayerPrefs.GetInt("playerDepth") == 1){
 		for(int n=0;n<5;n++){
-			float depth1 = -0.41f;
 			Vector3 pPosition1 = up[n].transform.position;
-			pPosition1.z = depth1;
+			pPosition1.z = -0.41f;
 			up[n].transform.position =  pPosition1;
 			
-			float depth2 = -0.41f;
 			Vector3 pPosition2 = dn[n].transform.position;
-			pPosition2.z = depth2;
+			pPosition2.z = -0.41f;
 			dn[n].transform.position =  pPosition2;
 			
-			float depth3 = -0.41f;
 			Vector3 pPosition3 = lf[n].transform.position;
-			pPosition3.z = depth3;
+			pPosition3.z = -0.41f;
 			lf[n].transform.position =  pPosition3;
 			
-			float depth4 = -0.41f;
 			Vector3 pPosition4 = rg[n].transform.position;
-			pPosition4.z = depth4;
+			pPosition4.z = -0.41f;
 			rg[n].transform.position =  pPosition4;
 		}}
 		//inactive depth=============================================================
 		if(PlayerPrefs.GetInt("playerDepth") == 2){
 		for(int n=0;n<5;n++){
-			float depth1 = -0.61f;
 			Vector3 pPosition1 = up[n].transform.position;
-			pPosition1.z = depth1;
+			pPosition1.z = -0.61f;
 			up[n].transform.position =  pPosition1;
 			
-			float depth2 = -0.61f;
 			Vector3 pPosition2 = dn[n].transform.position;
-			pPosition2.z = depth2;
+			pPosition2.z = -0.61f;
 			dn[n].transform.position =  pPosition2;
 			
-			float depth3 = -0.61f;
 			Vector3 pPosition3 = lf[n].transform.position;
-			pPosition3.z = depth3;
+			pPosition3.z = -0.61f;
 			lf[n].transform.position =  pPosition3;
 			
-			float depth4 = -0.61f;
 			Vector3 pPosition4 = rg[n].transform.position;
-			pPosition4.z = depth4;
+			pPosition4.z = -0.61f;
 			rg[n].transform.position =  pPosition4;
 		}}
 

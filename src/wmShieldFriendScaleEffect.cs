@@ -1,7 +1,5 @@
-using System;
 using System.Collections;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 public class wmShieldFriendScaleEffect : MonoBehaviour
 {
@@ -21,46 +19,36 @@ public class wmShieldFriendScaleEffect : MonoBehaviour
 
 	public IEnumerator shieldEffect ()
 	{
-		float num = 0.5f;
 		Vector3 localScale = this.shield[PlayerPrefs.GetInt("Shield") - 1].transform.localScale;
-		localScale.x = num;
+		localScale.x = 0.5f;
 		this.shield[PlayerPrefs.GetInt("Shield") - 1].transform.localScale = localScale;
-		float num2 = 1.6f;
 		Vector3 localScale2 = this.shield[PlayerPrefs.GetInt("Shield") - 1].transform.localScale;
-		localScale2.y = num2;
+		localScale2.y = 1.6f;
 		this.shield[PlayerPrefs.GetInt("Shield") - 1].transform.localScale = localScale2;
 		yield return new WaitForSeconds(this.delay);
-		num = 0.25f;
 		localScale = this.shield[PlayerPrefs.GetInt("Shield") - 1].transform.localScale;
-		localScale.x = num;
+		localScale.x = 0.25f;
 		this.shield[PlayerPrefs.GetInt("Shield") - 1].transform.localScale = localScale;
-		num2 = 0.8f;
 		localScale2 = this.shield[PlayerPrefs.GetInt("Shield") - 1].transform.localScale;
-		localScale2.y = num2;
+		localScale2.y = 0.8f;
 		this.shield[PlayerPrefs.GetInt("Shield") - 1].transform.localScale = localScale2;
-		yield break;
 	}
 
 	public IEnumerator scoreEffect ()
 	{
-		float num = 0.368f * this.multiplier;
 		Vector3 localScale = this.score.transform.localScale;
-		localScale.x = num;
+		localScale.x = 0.368f * this.multiplier;
 		this.score.transform.localScale = localScale;
-		float num2 = 0.8f * this.multiplier;
 		Vector3 localScale2 = this.score.transform.localScale;
-		localScale2.y = num2;
+		localScale2.y = 0.8f * this.multiplier;
 		this.score.transform.localScale = localScale2;
 		yield return new WaitForSeconds(this.delay);
-		num = 0.368f;
 		localScale = this.score.transform.localScale;
-		localScale.x = num;
+		localScale.x = 0.368f;
 		this.score.transform.localScale = localScale;
-		num2 = 0.8f;
 		localScale2 = this.score.transform.localScale;
-		localScale2.y = num2;
+		localScale2.y = 0.8f;
 		this.score.transform.localScale = localScale2;
-		yield break;
 	}
 
 	public GUITexture[] shield;
