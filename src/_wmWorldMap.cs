@@ -25,61 +25,61 @@ public class _wmWorldMap : UnityEngine.MonoBehaviour
         {
             float _px;
             UnityEngine.Vector3 _vx;
-            float _ry;
+            float _py;
             UnityEngine.Vector3 _vy;
             _px = 0.2f;
             _vx = UnityEngine.GameObject.Find("Sprite").transform.position;
             _vx.x = _px;
             UnityEngine.GameObject.Find("Sprite").transform.position = _vx;
-            _ry = 0.77f;
+            _py = 0.77f;
             _vy = UnityEngine.GameObject.Find("Sprite").transform.position;
-            _vy.y = _ry;
+            _vy.y = _py;
             UnityEngine.GameObject.Find("Sprite").transform.position = _vy;
         }
         if (UnityEngine.PlayerPrefs.GetInt("Level") == 1 && UnityEngine.PlayerPrefs.GetInt("Virgin") == 2)
         {
-            float _pz;
-            UnityEngine.Vector3 _vz;
-            float _r1;
-            UnityEngine.Vector3 _v1;
-            _pz = 0.45f;
-            _vz = UnityEngine.GameObject.Find("Sprite").transform.position;
-            _vz.x = _pz;
-            UnityEngine.GameObject.Find("Sprite").transform.position = _vz;
-            _r1 = 0.76f;
-            _v1 = UnityEngine.GameObject.Find("Sprite").transform.position;
-            _v1.y = _r1;
-            UnityEngine.GameObject.Find("Sprite").transform.position = _v1;
+            float _px;
+            UnityEngine.Vector3 _vx;
+            float _py;
+            UnityEngine.Vector3 _vy;
+            _px = 0.45f;
+            _vx = UnityEngine.GameObject.Find("Sprite").transform.position;
+            _vx.x = _px;
+            UnityEngine.GameObject.Find("Sprite").transform.position = _vx;
+            _py = 0.76f;
+            _vy = UnityEngine.GameObject.Find("Sprite").transform.position;
+            _vy.y = _py;
+            UnityEngine.GameObject.Find("Sprite").transform.position = _vy;
         }
         if (UnityEngine.PlayerPrefs.GetInt("Level") == 2 && UnityEngine.PlayerPrefs.GetInt("Virgin") == 4)
         {
-            float _p0;
-            UnityEngine.Vector3 _v0;
-            float _r5;
-            UnityEngine.Vector3 _v2;
-            _p0 = 0.3f;
-            _v0 = UnityEngine.GameObject.Find("Sprite").transform.position;
-            _v0.x = _p0;
-            UnityEngine.GameObject.Find("Sprite").transform.position = _v0;
-            _r5 = 0.35f;
-            _v2 = UnityEngine.GameObject.Find("Sprite").transform.position;
-            _v2.y = _r5;
-            UnityEngine.GameObject.Find("Sprite").transform.position = _v2;
+            float _px;
+            UnityEngine.Vector3 _vx;
+            float _py;
+            UnityEngine.Vector3 _vy;
+            _px = 0.3f;
+            _vx = UnityEngine.GameObject.Find("Sprite").transform.position;
+            _vx.x = _px;
+            UnityEngine.GameObject.Find("Sprite").transform.position = _vx;
+            _py = 0.35f;
+            _vy = UnityEngine.GameObject.Find("Sprite").transform.position;
+            _vy.y = _py;
+            UnityEngine.GameObject.Find("Sprite").transform.position = _vy;
         }
         if (UnityEngine.PlayerPrefs.GetInt("Level") == 3 && UnityEngine.PlayerPrefs.GetInt("Virgin") == 6)
         {
-            float _p3;
-            UnityEngine.Vector3 _v3;
-            float _r6;
-            UnityEngine.Vector3 _v4;
-            _p3 = 0.62f;
-            _v3 = UnityEngine.GameObject.Find("Sprite").transform.position;
-            _v3.x = _p3;
-            UnityEngine.GameObject.Find("Sprite").transform.position = _v3;
-            _r6 = 0.48f;
-            _v4 = UnityEngine.GameObject.Find("Sprite").transform.position;
-            _v4.y = _r6;
-            UnityEngine.GameObject.Find("Sprite").transform.position = _v4;
+            float _px;
+            UnityEngine.Vector3 _vx;
+            float _py;
+            UnityEngine.Vector3 _vy;
+            _px = 0.62f;
+            _vx = UnityEngine.GameObject.Find("Sprite").transform.position;
+            _vx.x = _px;
+            UnityEngine.GameObject.Find("Sprite").transform.position = _vx;
+            _py = 0.48f;
+            _vy = UnityEngine.GameObject.Find("Sprite").transform.position;
+            _vy.y = _py;
+            UnityEngine.GameObject.Find("Sprite").transform.position = _vy;
         }
         _lock[0].enabled = false;
         _lock[1].enabled = false;

@@ -10,14 +10,14 @@ public class czMove : UnityEngine.MonoBehaviour
         UnityEngine.PlayerPrefs.SetInt("direction", 5);
         var _px = UnityEngine.PlayerPrefs.GetFloat("mapposx");
         UnityEngine.Vector3 _vx;
-        float _ry;
+        float _py;
         UnityEngine.Vector3 _vy;
         _vx = player.position;
         _vx.x = _px;
         player.position = _vx;
-        _ry = UnityEngine.PlayerPrefs.GetFloat("mapposy");
+        _py = UnityEngine.PlayerPrefs.GetFloat("mapposy");
         _vy = player.position;
-        _vy.y = _ry;
+        _vy.y = _py;
         player.position = _vy;
     }
     public virtual void Update ()
@@ -42,12 +42,12 @@ public class czMove : UnityEngine.MonoBehaviour
                     else
                     {
                         UnityEngine.PlayerPrefs.SetInt("direction", 4);
-                        float _py;
-                        UnityEngine.Vector3 _vy;
-                        _py = player.position.x + 0.0009f;
-                        _vy = player.position;
-                        _vy.x = _py;
-                        player.position = _vy;
+                        float _px;
+                        UnityEngine.Vector3 _vx;
+                        _px = player.position.x + 0.0009f;
+                        _vx = player.position;
+                        _vx.x = _px;
+                        player.position = _vx;
                     }
                     if (player.position.x > 0.25f && player.position.x < 0.30f)
                     {
@@ -95,12 +95,12 @@ public class czMove : UnityEngine.MonoBehaviour
                     else
                     {
                         UnityEngine.PlayerPrefs.SetInt("direction", 4);
-                        float _py;
-                        UnityEngine.Vector3 _vy;
-                        _py = player.position.x + 0.0009f;
-                        _vy = player.position;
-                        _vy.x = _py;
-                        player.position = _vy;
+                        float _px;
+                        UnityEngine.Vector3 _vx;
+                        _px = player.position.x + 0.0009f;
+                        _vx = player.position;
+                        _vx.x = _px;
+                        player.position = _vx;
                     }
                     if (player.position.x > 0.6f && player.position.x < 0.65f)
                     {
@@ -148,12 +148,12 @@ public class czMove : UnityEngine.MonoBehaviour
                     else
                     {
                         UnityEngine.PlayerPrefs.SetInt("direction", 4);
-                        float _py;
-                        UnityEngine.Vector3 _vy;
-                        _py = player.position.x + 0.0009f;
-                        _vy = player.position;
-                        _vy.x = _py;
-                        player.position = _vy;
+                        float _px;
+                        UnityEngine.Vector3 _vx;
+                        _px = player.position.x + 0.0009f;
+                        _vx = player.position;
+                        _vx.x = _px;
+                        player.position = _vx;
                     }
                     if (player.position.x > 0.5f && player.position.x < 0.55f)
                     {
@@ -198,12 +198,12 @@ public class czMove : UnityEngine.MonoBehaviour
                     else
                     {
                         UnityEngine.PlayerPrefs.SetInt("direction", 4);
-                        float _py;
-                        UnityEngine.Vector3 _vy;
-                        _py = player.position.x + 0.0009f;
-                        _vy = player.position;
-                        _vy.x = _py;
-                        player.position = _vy;
+                        float _px;
+                        UnityEngine.Vector3 _vx;
+                        _px = player.position.x + 0.0009f;
+                        _vx = player.position;
+                        _vx.x = _px;
+                        player.position = _vx;
                     }
                     if (player.position.x > 0.75f && player.position.x < 0.8f)
                     {
