@@ -6,9 +6,3 @@ namespace Boo.Lang.Runtime
 		public static string op_Addition(string lhs, object rhs) { return lhs + rhs; }
 	}
 }
-
-// Scripts import Boo.Lang without using a type from it; this marks the namespace.
-namespace Boo.Lang
-{
-	public static class Builtins { }
-}
