@@ -15,9 +15,9 @@ public class _wmStart : MonoBehaviour
 	// Arm or Slave randomization
 	public GUITexture[] _komame;
 	public GUITexture[] _armSlave;
-	private int a1;
-	private int a2;
-	private int a3;
+	private int answer1;
+	private int answer2;
+	private int answer3;
 	public GUITexture[] _hentai; // Answer Click Effect
 	
 	// Timer and feedback for each random answer. This effect will remain for 2 seconds after user click on 1 out of 3 the answer.
@@ -324,17 +324,17 @@ public class _wmStart : MonoBehaviour
 		
 		// Randomize slave or arm answer
 		// to prevent slave slave, arm slave & arm arm
-		a1 = Random.Range(0,4);
+		answer1 = Random.Range(0,4);
 		while(true)
 		{
-			a2 = Random.Range(0,4);
-			if(a1 != a2)
+			answer2 = Random.Range(0,4);
+			if(answer1 != answer2)
 			break;
 		}
 		while(true)
 		{
-			a3 = Random.Range(0,4);
-			if( (a1 != a2) && (a1 != a3) && (a2 != a3) )
+			answer3 = Random.Range(0,4);
+			if( (answer1 != answer2) && (answer1 != answer3) && (answer2 != answer3) )
 			break;
 		}
 		
@@ -343,20 +343,20 @@ public class _wmStart : MonoBehaviour
 			_armSlave[i].enabled = false;
 		
 		// enable only according to randomization
-		if(a1 == 0) _armSlave[0].enabled = true;
-		else if(a1 == 1) _armSlave[1].enabled = true;
-		else if(a1 == 2) _armSlave[2].enabled = true;
-		else if(a1 == 3) _armSlave[3].enabled = true;	
+		if(answer1 == 0) _armSlave[0].enabled = true;
+		else if(answer1 == 1) _armSlave[1].enabled = true;
+		else if(answer1 == 2) _armSlave[2].enabled = true;
+		else if(answer1 == 3) _armSlave[3].enabled = true;	
 
-		if(a2 == 0) _armSlave[4].enabled = true;
-		else if(a2 == 1) _armSlave[5].enabled = true;
-		else if(a2 == 2) _armSlave[6].enabled = true;
-		else if(a2 == 3) _armSlave[7].enabled = true;
+		if(answer2 == 0) _armSlave[4].enabled = true;
+		else if(answer2 == 1) _armSlave[5].enabled = true;
+		else if(answer2 == 2) _armSlave[6].enabled = true;
+		else if(answer2 == 3) _armSlave[7].enabled = true;
 
-		if(a3 == 0) _armSlave[8].enabled = true;
-		else if(a3 == 1) _armSlave[9].enabled = true;
-		else if(a3 == 2) _armSlave[10].enabled = true;
-		else if(a3 == 3) _armSlave[11].enabled = true;
+		if(answer3 == 0) _armSlave[8].enabled = true;
+		else if(answer3 == 1) _armSlave[9].enabled = true;
+		else if(answer3 == 2) _armSlave[10].enabled = true;
+		else if(answer3 == 3) _armSlave[11].enabled = true;
 
 		// UPDATE 2D TEXT TEMPTATION
 		if (temptation == 0) // rokok/perokok
@@ -365,58 +365,58 @@ public class _wmStart : MonoBehaviour
 			if(PlayerPrefs.GetInt("AI") == 1) // perokok
 			{
 				_textContent.text = r1Q;
-				if(a1 == 0) _textAnswer[0].text = r1P0;
-				else if(a1 == 1) _textAnswer[0].text = r1P1;
-				else if(a1 == 2) _textAnswer[0].text = r1P2;
-				else if(a1 == 3) _textAnswer[0].text = r1P3;
+				if(answer1 == 0) _textAnswer[0].text = r1P0;
+				else if(answer1 == 1) _textAnswer[0].text = r1P1;
+				else if(answer1 == 2) _textAnswer[0].text = r1P2;
+				else if(answer1 == 3) _textAnswer[0].text = r1P3;
 				
-				if(a2 == 0) _textAnswer[1].text = r1P0;
-				else if(a2 == 1) _textAnswer[1].text = r1P1;
-				else if(a2 == 2) _textAnswer[1].text = r1P2;
-				else if(a2 == 3) _textAnswer[1].text = r1P3;
+				if(answer2 == 0) _textAnswer[1].text = r1P0;
+				else if(answer2 == 1) _textAnswer[1].text = r1P1;
+				else if(answer2 == 2) _textAnswer[1].text = r1P2;
+				else if(answer2 == 3) _textAnswer[1].text = r1P3;
 				
-				if(a3 == 0) _textAnswer[2].text = r1P0;
-				else if(a3 == 1) _textAnswer[2].text = r1P1;
-				else if(a3 == 2) _textAnswer[2].text = r1P2;
-				else if(a3 == 3) _textAnswer[2].text = r1P3;
+				if(answer3 == 0) _textAnswer[2].text = r1P0;
+				else if(answer3 == 1) _textAnswer[2].text = r1P1;
+				else if(answer3 == 2) _textAnswer[2].text = r1P2;
+				else if(answer3 == 3) _textAnswer[2].text = r1P3;
 
 			}
 			else if(PlayerPrefs.GetInt("AI") == 2) // r. peminta
 			{
 				_textContent.text = r2Q;
-				if(a1 == 0) _textAnswer[0].text = r2P0;
-				else if(a1 == 1) _textAnswer[0].text = r2P1;
-				else if(a1 == 2) _textAnswer[0].text = r2P2;
-				else if(a1 == 3) _textAnswer[0].text = r2P3;
+				if(answer1 == 0) _textAnswer[0].text = r2P0;
+				else if(answer1 == 1) _textAnswer[0].text = r2P1;
+				else if(answer1 == 2) _textAnswer[0].text = r2P2;
+				else if(answer1 == 3) _textAnswer[0].text = r2P3;
 
-				if(a2 == 0) _textAnswer[1].text = r2P0;
-				else if(a2 == 1) _textAnswer[1].text = r2P1;
-				else if(a2 == 2) _textAnswer[1].text = r2P2;
-				else if(a2 == 3) _textAnswer[1].text = r2P3;
+				if(answer2 == 0) _textAnswer[1].text = r2P0;
+				else if(answer2 == 1) _textAnswer[1].text = r2P1;
+				else if(answer2 == 2) _textAnswer[1].text = r2P2;
+				else if(answer2 == 3) _textAnswer[1].text = r2P3;
 
-				if(a3 == 0) _textAnswer[2].text = r2P0;
-				else if(a3 == 1) _textAnswer[2].text = r2P1;
-				else if(a3 == 2) _textAnswer[2].text = r2P2;
-				else if(a3 == 3) _textAnswer[2].text = r2P3;
+				if(answer3 == 0) _textAnswer[2].text = r2P0;
+				else if(answer3 == 1) _textAnswer[2].text = r2P1;
+				else if(answer3 == 2) _textAnswer[2].text = r2P2;
+				else if(answer3 == 3) _textAnswer[2].text = r2P3;
 
 			}
 			else if(PlayerPrefs.GetInt("AI") == 3) // r. aman
 			{
 				_textContent.text = r3Q;
-				if(a1 == 0) _textAnswer[0].text = r3P0;
-				else if(a1 == 1) _textAnswer[0].text = r3P1;
-				else if(a1 == 2) _textAnswer[0].text = r3P2;
-				else if(a1 == 3) _textAnswer[0].text = r3P3;
+				if(answer1 == 0) _textAnswer[0].text = r3P0;
+				else if(answer1 == 1) _textAnswer[0].text = r3P1;
+				else if(answer1 == 2) _textAnswer[0].text = r3P2;
+				else if(answer1 == 3) _textAnswer[0].text = r3P3;
 				
-				if(a2 == 0) _textAnswer[1].text = r3P0;
-				else if(a2 == 1) _textAnswer[1].text = r3P1;
-				else if(a2 == 2) _textAnswer[1].text = r3P2;
-				else if(a2 == 3) _textAnswer[1].text = r3P3;
+				if(answer2 == 0) _textAnswer[1].text = r3P0;
+				else if(answer2 == 1) _textAnswer[1].text = r3P1;
+				else if(answer2 == 2) _textAnswer[1].text = r3P2;
+				else if(answer2 == 3) _textAnswer[1].text = r3P3;
 				
-				if(a3 == 0) _textAnswer[2].text = r3P0;
-				else if(a3 == 1) _textAnswer[2].text = r3P1;
-				else if(a3 == 2) _textAnswer[2].text = r3P2;
-				else if(a3 == 3) _textAnswer[2].text = r3P3;
+				if(answer3 == 0) _textAnswer[2].text = r3P0;
+				else if(answer3 == 1) _textAnswer[2].text = r3P1;
+				else if(answer3 == 2) _textAnswer[2].text = r3P2;
+				else if(answer3 == 3) _textAnswer[2].text = r3P3;
 			}
 		}
 		else if (temptation == 1) // arak/kaki botol
@@ -425,56 +425,56 @@ public class _wmStart : MonoBehaviour
 			if(PlayerPrefs.GetInt("AI") == 1) // r. kaki botol
 			{
 				_textContent.text = a1Q;
-				if(a1 == 0) _textAnswer[0].text = a1P0;
-				else if(a1 == 1) _textAnswer[0].text = a1P1;
-				else if(a1 == 2) _textAnswer[0].text = a1P2;
-				else if(a1 == 3) _textAnswer[0].text = a1P3;
+				if(answer1 == 0) _textAnswer[0].text = a1P0;
+				else if(answer1 == 1) _textAnswer[0].text = a1P1;
+				else if(answer1 == 2) _textAnswer[0].text = a1P2;
+				else if(answer1 == 3) _textAnswer[0].text = a1P3;
 				
-				if(a2 == 0) _textAnswer[1].text = a1P0;
-				else if(a2 == 1) _textAnswer[1].text = a1P1;
-				else if(a2 == 2) _textAnswer[1].text = a1P2;
-				else if(a2 == 3) _textAnswer[1].text = a1P3;
+				if(answer2 == 0) _textAnswer[1].text = a1P0;
+				else if(answer2 == 1) _textAnswer[1].text = a1P1;
+				else if(answer2 == 2) _textAnswer[1].text = a1P2;
+				else if(answer2 == 3) _textAnswer[1].text = a1P3;
 				
-				if(a3 == 0) _textAnswer[2].text = a1P0;
-				else if(a3 == 1) _textAnswer[2].text = a1P1;
-				else if(a3 == 2) _textAnswer[2].text = a1P2;
-				else if(a3 == 3) _textAnswer[2].text = a1P3;
+				if(answer3 == 0) _textAnswer[2].text = a1P0;
+				else if(answer3 == 1) _textAnswer[2].text = a1P1;
+				else if(answer3 == 2) _textAnswer[2].text = a1P2;
+				else if(answer3 == 3) _textAnswer[2].text = a1P3;
 			}
 			else if(PlayerPrefs.GetInt("AI") == 2) // r. peminta
 			{
 				_textContent.text = a2Q;
-				if(a1 == 0) _textAnswer[0].text = a2P0;
-				else if(a1 == 1) _textAnswer[0].text = a2P1;
-				else if(a1 == 2) _textAnswer[0].text = a2P2;
-				else if(a1 == 3) _textAnswer[0].text = a2P3;
+				if(answer1 == 0) _textAnswer[0].text = a2P0;
+				else if(answer1 == 1) _textAnswer[0].text = a2P1;
+				else if(answer1 == 2) _textAnswer[0].text = a2P2;
+				else if(answer1 == 3) _textAnswer[0].text = a2P3;
 				
-				if(a2 == 0) _textAnswer[1].text = a2P0;
-				else if(a2 == 1) _textAnswer[1].text = a2P1;
-				else if(a2 == 2) _textAnswer[1].text = a2P2;
-				else if(a2 == 3) _textAnswer[1].text = a2P3;
+				if(answer2 == 0) _textAnswer[1].text = a2P0;
+				else if(answer2 == 1) _textAnswer[1].text = a2P1;
+				else if(answer2 == 2) _textAnswer[1].text = a2P2;
+				else if(answer2 == 3) _textAnswer[1].text = a2P3;
 				
-				if(a3 == 0) _textAnswer[2].text = a2P0;
-				else if(a3 == 1) _textAnswer[2].text = a2P1;
-				else if(a3 == 2) _textAnswer[2].text = a2P2;
-				else if(a3 == 3) _textAnswer[2].text = a2P3;
+				if(answer3 == 0) _textAnswer[2].text = a2P0;
+				else if(answer3 == 1) _textAnswer[2].text = a2P1;
+				else if(answer3 == 2) _textAnswer[2].text = a2P2;
+				else if(answer3 == 3) _textAnswer[2].text = a2P3;
 			}
 			else if(PlayerPrefs.GetInt("AI") == 3) // r. aman
 			{
 				_textContent.text = a3Q;
-				if(a1 == 0) _textAnswer[0].text = a3P0;
-				else if(a1 == 1) _textAnswer[0].text = a3P1;
-				else if(a1 == 2) _textAnswer[0].text = a3P2;
-				else if(a1 == 3) _textAnswer[0].text = a3P3;
+				if(answer1 == 0) _textAnswer[0].text = a3P0;
+				else if(answer1 == 1) _textAnswer[0].text = a3P1;
+				else if(answer1 == 2) _textAnswer[0].text = a3P2;
+				else if(answer1 == 3) _textAnswer[0].text = a3P3;
 				
-				if(a2 == 0) _textAnswer[1].text = a3P0;
-				else if(a2 == 1) _textAnswer[1].text = a3P1;
-				else if(a2 == 2) _textAnswer[1].text = a3P2;
-				else if(a2 == 3) _textAnswer[1].text = a3P3;
+				if(answer2 == 0) _textAnswer[1].text = a3P0;
+				else if(answer2 == 1) _textAnswer[1].text = a3P1;
+				else if(answer2 == 2) _textAnswer[1].text = a3P2;
+				else if(answer2 == 3) _textAnswer[1].text = a3P3;
 				
-				if(a3 == 0) _textAnswer[2].text = a3P0;
-				else if(a3 == 1) _textAnswer[2].text = a3P1;
-				else if(a3 == 2) _textAnswer[2].text = a3P2;
-				else if(a3 == 3) _textAnswer[2].text = a3P3;
+				if(answer3 == 0) _textAnswer[2].text = a3P0;
+				else if(answer3 == 1) _textAnswer[2].text = a3P1;
+				else if(answer3 == 2) _textAnswer[2].text = a3P2;
+				else if(answer3 == 3) _textAnswer[2].text = a3P3;
 			}
 		}
 		else if (temptation == 2) // dadah/penagih dadah
@@ -483,56 +483,56 @@ public class _wmStart : MonoBehaviour
 			if(PlayerPrefs.GetInt("AI") == 1) // r. penagih dadah
 			{
 				_textContent.text = d1Q;
-				if(a1 == 0) _textAnswer[0].text = d1P0;
-				else if(a1 == 1) _textAnswer[0].text = d1P1;
-				else if(a1 == 2) _textAnswer[0].text = d1P2;
-				else if(a1 == 3) _textAnswer[0].text = d1P3;
+				if(answer1 == 0) _textAnswer[0].text = d1P0;
+				else if(answer1 == 1) _textAnswer[0].text = d1P1;
+				else if(answer1 == 2) _textAnswer[0].text = d1P2;
+				else if(answer1 == 3) _textAnswer[0].text = d1P3;
 				
-				if(a2 == 0) _textAnswer[1].text = d1P0;
-				else if(a2 == 1) _textAnswer[1].text = d1P1;
-				else if(a2 == 2) _textAnswer[1].text = d1P2;
-				else if(a2 == 3) _textAnswer[1].text = d1P3;
+				if(answer2 == 0) _textAnswer[1].text = d1P0;
+				else if(answer2 == 1) _textAnswer[1].text = d1P1;
+				else if(answer2 == 2) _textAnswer[1].text = d1P2;
+				else if(answer2 == 3) _textAnswer[1].text = d1P3;
 				
-				if(a3 == 0) _textAnswer[2].text = d1P0;
-				else if(a3 == 1) _textAnswer[2].text = d1P1;
-				else if(a3 == 2) _textAnswer[2].text = d1P2;
-				else if(a3 == 3) _textAnswer[2].text = d1P3;
+				if(answer3 == 0) _textAnswer[2].text = d1P0;
+				else if(answer3 == 1) _textAnswer[2].text = d1P1;
+				else if(answer3 == 2) _textAnswer[2].text = d1P2;
+				else if(answer3 == 3) _textAnswer[2].text = d1P3;
 			}
 			else if(PlayerPrefs.GetInt("AI") == 2) // r. peminta
 			{
 				_textContent.text = d2Q;
-				if(a1 == 0) _textAnswer[0].text = d2P0;
-				else if(a1 == 1) _textAnswer[0].text = d2P1;
-				else if(a1 == 2) _textAnswer[0].text = d2P2;
-				else if(a1 == 3) _textAnswer[0].text = d2P3;
+				if(answer1 == 0) _textAnswer[0].text = d2P0;
+				else if(answer1 == 1) _textAnswer[0].text = d2P1;
+				else if(answer1 == 2) _textAnswer[0].text = d2P2;
+				else if(answer1 == 3) _textAnswer[0].text = d2P3;
 				
-				if(a2 == 0) _textAnswer[1].text = d2P0;
-				else if(a2 == 1) _textAnswer[1].text = d2P1;
-				else if(a2 == 2) _textAnswer[1].text = d2P2;
-				else if(a2 == 3) _textAnswer[1].text = d2P3;
+				if(answer2 == 0) _textAnswer[1].text = d2P0;
+				else if(answer2 == 1) _textAnswer[1].text = d2P1;
+				else if(answer2 == 2) _textAnswer[1].text = d2P2;
+				else if(answer2 == 3) _textAnswer[1].text = d2P3;
 				
-				if(a3 == 0) _textAnswer[2].text = d2P0;
-				else if(a3 == 1) _textAnswer[2].text = d2P1;
-				else if(a3 == 2) _textAnswer[2].text = d2P2;
-				else if(a3 == 3) _textAnswer[2].text = d2P3;
+				if(answer3 == 0) _textAnswer[2].text = d2P0;
+				else if(answer3 == 1) _textAnswer[2].text = d2P1;
+				else if(answer3 == 2) _textAnswer[2].text = d2P2;
+				else if(answer3 == 3) _textAnswer[2].text = d2P3;
 			}
 			else if(PlayerPrefs.GetInt("AI") == 3) // r. aman
 			{
 				_textContent.text = d3Q;
-				if(a1 == 0) _textAnswer[0].text = d3P0;
-				else if(a1 == 1) _textAnswer[0].text = d3P1;
-				else if(a1 == 2) _textAnswer[0].text = d3P2;
-				else if(a1 == 3) _textAnswer[0].text = d3P3;
+				if(answer1 == 0) _textAnswer[0].text = d3P0;
+				else if(answer1 == 1) _textAnswer[0].text = d3P1;
+				else if(answer1 == 2) _textAnswer[0].text = d3P2;
+				else if(answer1 == 3) _textAnswer[0].text = d3P3;
 				
-				if(a2 == 0) _textAnswer[1].text = d3P0;
-				else if(a2 == 1) _textAnswer[1].text = d3P1;
-				else if(a2 == 2) _textAnswer[1].text = d3P2;
-				else if(a2 == 3) _textAnswer[1].text = d3P3;
+				if(answer2 == 0) _textAnswer[1].text = d3P0;
+				else if(answer2 == 1) _textAnswer[1].text = d3P1;
+				else if(answer2 == 2) _textAnswer[1].text = d3P2;
+				else if(answer2 == 3) _textAnswer[1].text = d3P3;
 				
-				if(a3 == 0) _textAnswer[2].text = d3P0;
-				else if(a3 == 1) _textAnswer[2].text = d3P1;
-				else if(a3 == 2) _textAnswer[2].text = d3P2;
-				else if(a3 == 3) _textAnswer[2].text = d3P3;
+				if(answer3 == 0) _textAnswer[2].text = d3P0;
+				else if(answer3 == 1) _textAnswer[2].text = d3P1;
+				else if(answer3 == 2) _textAnswer[2].text = d3P2;
+				else if(answer3 == 3) _textAnswer[2].text = d3P3;
 			}
 		}
 		
@@ -582,7 +582,7 @@ public class _wmStart : MonoBehaviour
 			return;
 		
 		// ANSWER SET 1 MATA ARAK/ARM OR SLAVE
-		if( (_armSlave[a1].HitTest(Input.GetTouch(0).position) && _counter == 0) 
+		if( (_armSlave[answer1].HitTest(Input.GetTouch(0).position) && _counter == 0) 
 		|| (_hentai[0].HitTest(Input.GetTouch(0).position) && _counter == 0) )
 		{
 			if(Input.GetTouch(0).phase == TouchPhase.Ended)
@@ -602,14 +602,14 @@ public class _wmStart : MonoBehaviour
 					if(PlayerPrefs.GetInt("AI") == 1)
 					{
 						//Set 1 if arm or slave answer 1
-						if(a1 == 1)
+						if(answer1 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = r1F1;
 						}
 						//Set 2 if arm or slave answer 2
-						else if(a1 == 2)
+						else if(answer1 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -618,7 +618,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a1 == 3)
+						else if(answer1 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -636,7 +636,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a1 == 0)
+						else if(answer1 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -661,7 +661,7 @@ public class _wmStart : MonoBehaviour
 					else if(PlayerPrefs.GetInt("AI") == 2)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a1 == 1)
+						if(answer1 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -675,14 +675,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a1 == 2)
+						else if(answer1 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = r2F2;
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a1 == 3)
+						else if(answer1 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -691,7 +691,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a1 == 0)
+						else if(answer1 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -713,7 +713,7 @@ public class _wmStart : MonoBehaviour
 					//Who you facing - R. Aman
 					else if(PlayerPrefs.GetInt("AI") == 3)
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a1 == 1)
+						if(answer1 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -727,7 +727,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a1 == 2)
+						else if(answer1 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -741,14 +741,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 3 if arm or slave answer 3 (activate shield effect)
-						else if(a1 == 3)
+						else if(answer1 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = r3F3;
 						}
 						//Set 0 if arm or slave answer 0 (reset effect)
-						else if(a1 == 0)
+						else if(answer1 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -774,14 +774,14 @@ public class _wmStart : MonoBehaviour
 					if(PlayerPrefs.GetInt("AI") == 1)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a1 == 1)
+						if(answer1 == 1)
 						{	
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = a1F1;
 						}
 						//Set 2 1 if arm or slave answer 2 (activate shield effect)
-						else if(a1 == 2)
+						else if(answer1 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -791,7 +791,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a1 == 3)
+						else if(answer1 == 3)
 						{	
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -810,7 +810,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a1 == 0)
+						else if(answer1 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -835,7 +835,7 @@ public class _wmStart : MonoBehaviour
 					else if(PlayerPrefs.GetInt("AI") == 2)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a1 == 1)
+						if(answer1 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -849,14 +849,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a1 == 2)
+						else if(answer1 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = a2F2;
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a1 == 3)
+						else if(answer1 == 3)
 						{
 							_feedback = a2F3;
 							_counter = 1;
@@ -866,7 +866,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a1 == 0)
+						else if(answer1 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -889,7 +889,7 @@ public class _wmStart : MonoBehaviour
 					//Who you facing - R. Aman
 					else if(PlayerPrefs.GetInt("AI") == 3)
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a1 == 1)
+						if(answer1 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -903,7 +903,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2
-						else if(a1 == 2)
+						else if(answer1 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -917,14 +917,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a1 == 3)
+						else if(answer1 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = a3F3;
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a1 == 0)
+						else if(answer1 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -951,14 +951,14 @@ public class _wmStart : MonoBehaviour
 					if(PlayerPrefs.GetInt("AI") == 1)
 					{
 						//Set 1 if arm or slave answer 1 
-						if(a1 == 1)
+						if(answer1 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = d1F1;
 						}
 						//Set 2 if arm or slave answer 2
-						else if(a1 == 2)
+						else if(answer1 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -968,7 +968,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a1 == 3)
+						else if(answer1 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -987,7 +987,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a1 == 0)
+						else if(answer1 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1011,7 +1011,7 @@ public class _wmStart : MonoBehaviour
 					else if(PlayerPrefs.GetInt("AI") == 2)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a1 == 1)
+						if(answer1 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1025,14 +1025,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a1 == 2)
+						else if(answer1 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = d2F2;
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a1 == 3)
+						else if(answer1 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1042,7 +1042,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a1 == 0)
+						else if(answer1 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1065,7 +1065,7 @@ public class _wmStart : MonoBehaviour
 					else if(PlayerPrefs.GetInt("AI") == 3)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a1 == 1)
+						if(answer1 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1079,7 +1079,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2
-						else if(a1 == 2)
+						else if(answer1 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1093,14 +1093,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a1 == 3)
+						else if(answer1 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = d3F3;
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a1 == 0)
+						else if(answer1 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1121,7 +1121,7 @@ public class _wmStart : MonoBehaviour
 					}
 			}
 		}
-		else if( ( _armSlave[a2+4].HitTest(Input.GetTouch(0).position) && _counter == 0) 
+		else if( ( _armSlave[answer2+4].HitTest(Input.GetTouch(0).position) && _counter == 0) 
 		|| ( _hentai[1].HitTest(Input.GetTouch(0).position) && _counter == 0) )
 		{
 			if(Input.GetTouch(0).phase == TouchPhase.Ended)
@@ -1141,14 +1141,14 @@ public class _wmStart : MonoBehaviour
 					if(PlayerPrefs.GetInt("AI") == 1)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a2 == 1)
+						if(answer2 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = r1F1;
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a2 == 2)
+						else if(answer2 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1158,7 +1158,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a2 == 3)
+						else if(answer2 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1177,7 +1177,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a2 == 0)
+						else if(answer2 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1200,7 +1200,7 @@ public class _wmStart : MonoBehaviour
 					else if(PlayerPrefs.GetInt("AI") == 2)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a2 == 1)
+						if(answer2 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1214,14 +1214,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a2 == 2)
+						else if(answer2 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = r2F2;
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a2 == 3)
+						else if(answer2 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1230,7 +1230,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a2 == 0)
+						else if(answer2 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1252,7 +1252,7 @@ public class _wmStart : MonoBehaviour
 					//Who you facing - R. Aman
 					else if(PlayerPrefs.GetInt("AI") == 3)
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a2 == 1)
+						if(answer2 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1266,7 +1266,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a2 == 2)
+						else if(answer2 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1280,14 +1280,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 3 if arm or slave answer 3(activate shield effect)
-						else if(a2 == 3)
+						else if(answer2 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = r3F3;
 						}
 						//Set 0 if arm or slave answer 0(Reset effect)
-						else if(a2 == 0)
+						else if(answer2 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1313,14 +1313,14 @@ public class _wmStart : MonoBehaviour
 					if(PlayerPrefs.GetInt("AI") == 1)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a2 == 1)
+						if(answer2 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = a1F1;
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a2 == 2)
+						else if(answer2 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1330,7 +1330,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a2 == 3)
+						else if(answer2 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1349,7 +1349,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a2 == 0)
+						else if(answer2 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1373,7 +1373,7 @@ public class _wmStart : MonoBehaviour
 					else if(PlayerPrefs.GetInt("AI") == 2)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a2 == 1)
+						if(answer2 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1387,14 +1387,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a2 == 2)
+						else if(answer2 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = a2F2;
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a2 == 3)
+						else if(answer2 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1403,7 +1403,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a2 == 0)
+						else if(answer2 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1425,7 +1425,7 @@ public class _wmStart : MonoBehaviour
 					//Who you facing - R. Aman
 					else if(PlayerPrefs.GetInt("AI") == 3)
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a2 == 1)
+						if(answer2 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1439,7 +1439,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a2 == 2)
+						else if(answer2 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1453,14 +1453,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a2 == 3)
+						else if(answer2 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = a3F3;
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a2 == 0)
+						else if(answer2 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1488,14 +1488,14 @@ public class _wmStart : MonoBehaviour
 					if(PlayerPrefs.GetInt("AI") == 1)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a2 == 1)
+						if(answer2 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = d1F1;
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a2 == 2)
+						else if(answer2 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1505,7 +1505,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a2 == 3)
+						else if(answer2 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1524,7 +1524,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a2 == 0)
+						else if(answer2 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1549,7 +1549,7 @@ public class _wmStart : MonoBehaviour
 					else if(PlayerPrefs.GetInt("AI") == 2)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a2 == 1)
+						if(answer2 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1563,14 +1563,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a2 == 2)
+						else if(answer2 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = d2F2;
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a2 == 3)
+						else if(answer2 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1580,7 +1580,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a2 == 0)
+						else if(answer2 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1602,7 +1602,7 @@ public class _wmStart : MonoBehaviour
 					//Who you facing - R. Aman
 					else if(PlayerPrefs.GetInt("AI") == 3)
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a2 == 1)
+						if(answer2 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1616,7 +1616,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a2 == 2)
+						else if(answer2 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1630,14 +1630,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a2 == 3)
+						else if(answer2 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = d3F3;
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a2 == 0)
+						else if(answer2 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1658,7 +1658,7 @@ public class _wmStart : MonoBehaviour
 					}
 			}
 		}
-		if( (_armSlave[a3+8].HitTest(Input.GetTouch(0).position) && _counter == 0) 
+		if( (_armSlave[answer3+8].HitTest(Input.GetTouch(0).position) && _counter == 0) 
 		|| ( _hentai[2].HitTest(Input.GetTouch(0).position) && _counter == 0) )
 		{
 			if(Input.GetTouch(0).phase == TouchPhase.Ended)
@@ -1678,14 +1678,14 @@ public class _wmStart : MonoBehaviour
 					if(PlayerPrefs.GetInt("AI") == 1)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a3 == 1)
+						if(answer3 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = r1F1;
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a3 == 2)
+						else if(answer3 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1695,7 +1695,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a3 == 3)
+						else if(answer3 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1714,7 +1714,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a3 == 0)
+						else if(answer3 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1737,7 +1737,7 @@ public class _wmStart : MonoBehaviour
 					else if(PlayerPrefs.GetInt("AI") == 2)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a3 == 1)
+						if(answer3 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1751,14 +1751,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a3 == 2)
+						else if(answer3 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = r2F2;
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a3 == 3)
+						else if(answer3 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1767,7 +1767,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a3 == 0)
+						else if(answer3 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1789,7 +1789,7 @@ public class _wmStart : MonoBehaviour
 					//Who you facing - R. Aman
 					else if(PlayerPrefs.GetInt("AI") == 3)
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a3 == 1)
+						if(answer3 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1803,7 +1803,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a3 == 2)
+						else if(answer3 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1817,14 +1817,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a3 == 3)
+						else if(answer3 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = r3F3;
 						}
 						//Set 0 if arm or slave answer 0
-						else if(a3 == 0)
+						else if(answer3 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1850,14 +1850,14 @@ public class _wmStart : MonoBehaviour
 					if(PlayerPrefs.GetInt("AI") == 1)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a3 == 1)
+						if(answer3 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = a1F1;
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a3 == 2)
+						else if(answer3 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1867,7 +1867,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a3 == 3)
+						else if(answer3 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1886,7 +1886,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a3 == 0)
+						else if(answer3 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1910,7 +1910,7 @@ public class _wmStart : MonoBehaviour
 					else if(PlayerPrefs.GetInt("AI") == 2)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a3 == 1)
+						if(answer3 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1924,14 +1924,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a3 == 2)
+						else if(answer3 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = a2F2;
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a3 == 3)
+						else if(answer3 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1940,7 +1940,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a3 == 0)
+						else if(answer3 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1962,7 +1962,7 @@ public class _wmStart : MonoBehaviour
 					//Who you facing - R. Aman
 					else if(PlayerPrefs.GetInt("AI") == 3)
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a3 == 1)
+						if(answer3 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1976,7 +1976,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a3 == 2)
+						else if(answer3 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -1990,14 +1990,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a3 == 3)
+						else if(answer3 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = a3F3;
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a3 == 0)
+						else if(answer3 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -2025,14 +2025,14 @@ public class _wmStart : MonoBehaviour
 					if(PlayerPrefs.GetInt("AI") == 1)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a3 == 1)
+						if(answer3 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = d1F1;
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a3 == 2)
+						else if(answer3 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -2042,7 +2042,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a3 == 3)
+						else if(answer3 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -2061,7 +2061,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a3 == 0)
+						else if(answer3 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -2085,7 +2085,7 @@ public class _wmStart : MonoBehaviour
 					else if(PlayerPrefs.GetInt("AI") == 2)
 					{
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a3 == 1)
+						if(answer3 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -2099,14 +2099,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a3 == 2)
+						else if(answer3 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = d2F2;
 						}
 						//Set 3 if arm or slave answer 3
-						else if(a3 == 3)
+						else if(answer3 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -2116,7 +2116,7 @@ public class _wmStart : MonoBehaviour
 							StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a3 == 0)
+						else if(answer3 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -2139,7 +2139,7 @@ public class _wmStart : MonoBehaviour
 					//Who you facing - R. Aman
 					else if(PlayerPrefs.GetInt("AI") == 3)
 						//Set 1 if arm or slave answer 1 (activate shield effect)
-						if(a3 == 1)
+						if(answer3 == 1)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -2153,7 +2153,7 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 2 if arm or slave answer 2 (activate shield effect)
-						else if(a3 == 2)
+						else if(answer3 == 2)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
@@ -2167,14 +2167,14 @@ public class _wmStart : MonoBehaviour
 							}
 						}
 						//Set 3 if arm or slave answer 3 (activate shield effect)
-						else if(a3 == 3)
+						else if(answer3 == 3)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;
 							_feedback = d3F3;
 						}
 						//Set 0 if arm or slave answer 0 (Reset effect)
-						else if(a3 == 0)
+						else if(answer3 == 0)
 						{
 							_counter = 1;
 							_timer = Time.time + 8;

@@ -13,7 +13,7 @@ using UnityEngine;
  public GUITexture[] _hentai; 
 
  
- private int temptation, a1, a2, a3;
+ private int temptation, answer1, answer2, answer3;
  private float _timer;
  private string _feedback;
  private int _counter, _answersOpen;
@@ -273,18 +273,18 @@ if(PlayerPrefs.GetInt("stage") == 3)
 		_yokodera[11].enabled = true;
 }
 
-a1 = Random.Range(0, 4);
+answer1 = Random.Range(0, 4);
 
 while(true) 
 		 {
-			a2 = Random.Range(0,4);
-			if (a1 != a2) break;
+			answer2 = Random.Range(0,4);
+			if (answer1 != answer2) break;
 		 }
 
 while(true) 
 		 {
-			a3 = Random.Range(0,4);
-			if (a1 != a2 && a1 != a3 && a2 != a3) break;
+			answer3 = Random.Range(0,4);
+			if (answer1 != answer2 && answer1 != answer3 && answer2 != answer3) break;
 		 }
 
 
@@ -292,31 +292,31 @@ while(true)
 		_armSlave[a].enabled = false;
 
 
-	if(a1==0)
+	if(answer1==0)
        _armSlave[0].enabled = true;       
-	else if(a1==1)
+	else if(answer1==1)
        _armSlave[1].enabled = true;       
-	else if(a1==2)
+	else if(answer1==2)
        _armSlave[2].enabled = true;       
-	else if(a1==3)
+	else if(answer1==3)
        _armSlave[3].enabled = true;       
 
-	if(a2 ==0)
+	if(answer2 ==0)
        _armSlave[4].enabled = true;       
-	else if(a2==1)
+	else if(answer2==1)
        _armSlave[5].enabled = true;       
-	else if(a2==2)
+	else if(answer2==2)
        _armSlave[6].enabled = true;       
-	else if(a2==3)
+	else if(answer2==3)
        _armSlave[7].enabled = true;       
 
-	if(a3 ==0)
+	if(answer3 ==0)
        _armSlave[8].enabled = true;       
-	else if(a3==1)
+	else if(answer3==1)
        _armSlave[9].enabled = true;       
-	else if(a3==2)
+	else if(answer3==2)
        _armSlave[10].enabled = true;       
-	else if(a3==3)
+	else if(answer3==3)
        _armSlave[11].enabled = true;   
 
 if(temptation == 0) //tanya1
@@ -326,92 +326,92 @@ _textName.text = r1;
 	if(PlayerPrefs.GetInt("AI") == 1)
 				{	
 				_textContent.text = r1Q;
-				if(a1 ==0)
+				if(answer1 ==0)
 				_textAnswer[0].text = r1P0;
-				else if(a1 ==1)
+				else if(answer1 ==1)
 				_textAnswer[0].text = r1P1;
-				else if(a1 ==2)
+				else if(answer1 ==2)
 				_textAnswer[0].text = r1P2;
-				else if(a1 ==3)
+				else if(answer1 ==3)
 				_textAnswer[0].text = r1P3;
 
-				if(a2 ==0)
+				if(answer2 ==0)
 				_textAnswer[1].text = r1P0;
-				else if(a2 ==1)
+				else if(answer2 ==1)
 				_textAnswer[1].text = r1P1;
-				else if(a2 ==2)
+				else if(answer2 ==2)
 				_textAnswer[1].text = r1P2;
-				else if(a2 ==3)
+				else if(answer2 ==3)
 				_textAnswer[1].text = r1P3;
 
-				if(a3 ==0)
+				if(answer3 ==0)
 				_textAnswer[2].text = r1P0;
-				else if(a3 ==1)
+				else if(answer3 ==1)
 				_textAnswer[2].text = r1P1;
-				else if(a3 ==2)
+				else if(answer3 ==2)
 				_textAnswer[2].text = r1P2;
-				else if(a3 ==3)
+				else if(answer3 ==3)
 				_textAnswer[2].text = r1P3;
 				}
 
 	else if(PlayerPrefs.GetInt("AI") == 2)
 				{
 				_textContent.text = r2Q;
-				if(a1 ==0)
+				if(answer1 ==0)
 				_textAnswer[0].text = r2P0;
-				else if(a1 ==1)
+				else if(answer1 ==1)
 				_textAnswer[0].text = r2P1;
-				else if(a1 ==2)
+				else if(answer1 ==2)
 				_textAnswer[0].text = r2P2;
-				else if(a1 ==3)
+				else if(answer1 ==3)
 				_textAnswer[0].text = r2P3;
 
-				if(a2 ==0)
+				if(answer2 ==0)
 				_textAnswer[1].text = r2P0;
-				else if(a2 ==1)
+				else if(answer2 ==1)
 				_textAnswer[1].text = r2P1;
-				else if(a2 ==2)
+				else if(answer2 ==2)
 				_textAnswer[1].text = r2P2;
-				else if(a2 ==3)
+				else if(answer2 ==3)
 				_textAnswer[1].text = r2P3;
 
-				if(a3 ==0)
+				if(answer3 ==0)
 				_textAnswer[2].text = r2P0;
-				else if(a3 ==1)
+				else if(answer3 ==1)
 				_textAnswer[2].text = r2P1;
-				else if(a3 ==2)
+				else if(answer3 ==2)
 				_textAnswer[2].text = r2P2;
-				else if(a3 ==3)
+				else if(answer3 ==3)
 				_textAnswer[2].text = r2P3;
 				}
 	else if(PlayerPrefs.GetInt("AI") == 3)
 				{
 				_textContent.text = r3Q;
-				if(a1 ==0)
+				if(answer1 ==0)
 				_textAnswer[0].text = r3P0;
-				else if(a1 ==1)
+				else if(answer1 ==1)
 				_textAnswer[0].text = r3P1;
-				else if(a1 ==2)
+				else if(answer1 ==2)
 				_textAnswer[0].text = r3P2;
-				else if(a1 ==3)
+				else if(answer1 ==3)
 				_textAnswer[0].text = r3P3;
 
-				if(a2 ==0)
+				if(answer2 ==0)
 				_textAnswer[1].text = r3P0;
-				else if(a2 ==1)
+				else if(answer2 ==1)
 				_textAnswer[1].text = r3P1;
-				else if(a2 ==2)
+				else if(answer2 ==2)
 				_textAnswer[1].text = r3P2;
-				else if(a2 ==3)
+				else if(answer2 ==3)
 				_textAnswer[1].text = r3P3;
 
-				if(a3 ==0)
+				if(answer3 ==0)
 				_textAnswer[2].text = r3P0;
-				else if(a3 ==1)
+				else if(answer3 ==1)
 				_textAnswer[2].text = r3P1;
-				else if(a3 ==2)
+				else if(answer3 ==2)
 				_textAnswer[2].text = r3P2;
-				else if(a3 ==3)
+				else if(answer3 ==3)
 				_textAnswer[2].text = r3P3;
 				}
 }
@@ -422,31 +422,31 @@ _textName.text = arak1;
 	if(PlayerPrefs.GetInt("AI") == 1)
 				{	
 				_textContent.text = a1Q;
-				if(a1 ==0)
+				if(answer1 ==0)
 				_textAnswer[0].text = a1P0;
-				else if(a1 ==1)
+				else if(answer1 ==1)
 				_textAnswer[0].text = a1P1;
-				else if(a1 ==2)
+				else if(answer1 ==2)
 				_textAnswer[0].text = a1P2;
-				else if(a1 ==3)
+				else if(answer1 ==3)
 				_textAnswer[0].text = a1P3;
 
-				if(a2 ==0)
+				if(answer2 ==0)
 				_textAnswer[1].text = a1P0;
-				else if(a2 ==1)
+				else if(answer2 ==1)
 				_textAnswer[1].text = a1P1;
-				else if(a2 ==2)
+				else if(answer2 ==2)
 				_textAnswer[1].text = a1P2;
-				else if(a2 ==3)
+				else if(answer2 ==3)
 				_textAnswer[1].text = a1P3;
 
-				if(a3 ==0)
+				if(answer3 ==0)
 				_textAnswer[2].text = a1P0;
-				else if(a3 ==1)
+				else if(answer3 ==1)
 				_textAnswer[2].text = a1P1;
-				else if(a3 ==2)
+				else if(answer3 ==2)
 				_textAnswer[2].text = a1P2;
-				else if(a3 ==3)
+				else if(answer3 ==3)
 				_textAnswer[2].text = a1P3;
 				
 				}
@@ -454,61 +454,61 @@ _textName.text = arak1;
 				{
 				_textContent.text = a2Q;
 
-				if(a1 ==0)
+				if(answer1 ==0)
 				_textAnswer[0].text = a2P0;
-				else if(a1 ==1)
+				else if(answer1 ==1)
 				_textAnswer[0].text = a2P1;
-				else if(a1 ==2)
+				else if(answer1 ==2)
 				_textAnswer[0].text = a2P2;
-				else if(a1 ==3)
+				else if(answer1 ==3)
 				_textAnswer[0].text = a2P3;
 
-				if(a2 ==0)
+				if(answer2 ==0)
 				_textAnswer[1].text = a2P0;
-				else if(a2 ==1)
+				else if(answer2 ==1)
 				_textAnswer[1].text = a2P1;
-				else if(a2 ==2)
+				else if(answer2 ==2)
 				_textAnswer[1].text = a2P2;
-				else if(a2 ==3)
+				else if(answer2 ==3)
 				_textAnswer[1].text = a2P3;
 
-				if(a3 ==0)
+				if(answer3 ==0)
 				_textAnswer[2].text = a2P0;
-				else if(a3 ==1)
+				else if(answer3 ==1)
 				_textAnswer[2].text = a2P1;
-				else if(a3 ==2)
+				else if(answer3 ==2)
 				_textAnswer[2].text = a2P2;
-				else if(a3 ==3)
+				else if(answer3 ==3)
 				_textAnswer[2].text = a2P3;
 				}
 	else if(PlayerPrefs.GetInt("AI") == 3)
 				{
 				_textContent.text = a3Q;
-				if(a1 ==0)
+				if(answer1 ==0)
 				_textAnswer[0].text = a3P0;
-				else if(a1 ==1)
+				else if(answer1 ==1)
 				_textAnswer[0].text = a3P1;
-				else if(a1 ==2)
+				else if(answer1 ==2)
 				_textAnswer[0].text = a3P2;
-				else if(a1 ==3)
+				else if(answer1 ==3)
 				_textAnswer[0].text = a3P3;
 
-				if(a2 ==0)
+				if(answer2 ==0)
 				_textAnswer[1].text = a3P0;
-				else if(a2 ==1)
+				else if(answer2 ==1)
 				_textAnswer[1].text = a3P1;
-				else if(a2 ==2)
+				else if(answer2 ==2)
 				_textAnswer[1].text = a3P2;
-				else if(a2 ==3)
+				else if(answer2 ==3)
 				_textAnswer[1].text = a3P3;
 
-				if(a3 ==0)
+				if(answer3 ==0)
 				_textAnswer[2].text = a3P0;
-				else if(a3 ==1)
+				else if(answer3 ==1)
 				_textAnswer[2].text = a3P1;
-				else if(a3 ==2)
+				else if(answer3 ==2)
 				_textAnswer[2].text = a3P2;
-				else if(a3 ==3)
+				else if(answer3 ==3)
 				_textAnswer[2].text = a3P3;
 				}
 }
@@ -519,92 +519,92 @@ _textName.text = d1;
 	if(PlayerPrefs.GetInt("AI") == 1)
 				{	
 				_textContent.text = d1Q;
-				if(a1 ==0)
+				if(answer1 ==0)
 				_textAnswer[0].text = d1P0;
-				else if(a1 ==1)
+				else if(answer1 ==1)
 				_textAnswer[0].text = d1P1;
-				else if(a1 ==2)
+				else if(answer1 ==2)
 				_textAnswer[0].text = d1P2;
-				else if(a1 ==3)
+				else if(answer1 ==3)
 				_textAnswer[0].text = d1P3;
 
-				if(a2 ==0)
+				if(answer2 ==0)
 				_textAnswer[1].text = d1P0;
-				else if(a2 ==1)
+				else if(answer2 ==1)
 				_textAnswer[1].text = d1P1;
-				else if(a2 ==2)
+				else if(answer2 ==2)
 				_textAnswer[1].text = d1P2;
-				else if(a2 ==3)
+				else if(answer2 ==3)
 				_textAnswer[1].text = d1P3;
 
-				if(a3 ==0)
+				if(answer3 ==0)
 				_textAnswer[2].text = d1P0;
-				else if(a3 ==1)
+				else if(answer3 ==1)
 				_textAnswer[2].text = d1P1;
-				else if(a3 ==2)
+				else if(answer3 ==2)
 				_textAnswer[2].text = d1P2;
-				else if(a3 ==3)
+				else if(answer3 ==3)
 				_textAnswer[2].text = d1P3;
 				}
 	else if(PlayerPrefs.GetInt("AI") == 2)
 				{
 				_textContent.text = d2Q;
 
-				if(a1 ==0)
+				if(answer1 ==0)
 				_textAnswer[0].text = d2P0;
-				else if(a1 ==1)
+				else if(answer1 ==1)
 				_textAnswer[0].text = d2P1;
-				else if(a1 ==2)
+				else if(answer1 ==2)
 				_textAnswer[0].text = d2P2;
-				else if(a1 ==3)
+				else if(answer1 ==3)
 				_textAnswer[0].text = d2P3;
 
-				if(a2 ==0)
+				if(answer2 ==0)
 				_textAnswer[1].text = d2P0;
-				else if(a2 ==1)
+				else if(answer2 ==1)
 				_textAnswer[1].text = d2P1;
-				else if(a2 ==2)
+				else if(answer2 ==2)
 				_textAnswer[1].text = d2P2;
-				else if(a2 ==3)
+				else if(answer2 ==3)
 				_textAnswer[1].text = d2P3;
 
-				if(a3 ==0)
+				if(answer3 ==0)
 				_textAnswer[2].text = d2P0;
-				else if(a3 ==1)
+				else if(answer3 ==1)
 				_textAnswer[2].text = d2P1;
-				else if(a3 ==2)
+				else if(answer3 ==2)
 				_textAnswer[2].text = d2P2;
-				else if(a3 ==3)
+				else if(answer3 ==3)
 				_textAnswer[2].text = d2P3;
 				}
 	else if(PlayerPrefs.GetInt("AI") == 3)
 				{
 				_textContent.text = d3Q;
-				if(a1 ==0)
+				if(answer1 ==0)
 				_textAnswer[0].text = d3P0;
-				else if(a1 ==1)
+				else if(answer1 ==1)
 				_textAnswer[0].text = d3P1;
-				else if(a1 ==2)
+				else if(answer1 ==2)
 				_textAnswer[0].text = d3P2;
-				else if(a1 ==3)
+				else if(answer1 ==3)
 				_textAnswer[0].text = d3P3;
 
-				if(a2 ==0)
+				if(answer2 ==0)
 				_textAnswer[1].text = d3P0;
-				else if(a2 ==1)
+				else if(answer2 ==1)
 				_textAnswer[1].text = d3P1;
-				else if(a2 ==2)
+				else if(answer2 ==2)
 				_textAnswer[1].text = d3P2;
-				else if(a2 ==3)
+				else if(answer2 ==3)
 				_textAnswer[1].text = d3P3;
 
-				if(a3 ==0)
+				if(answer3 ==0)
 				_textAnswer[2].text = d3P0;
-				else if(a3 ==1)
+				else if(answer3 ==1)
 				_textAnswer[2].text = d3P1;
-				else if(a3 ==2)
+				else if(answer3 ==2)
 				_textAnswer[2].text = d3P2;
-				else if(a3 ==3)
+				else if(answer3 ==3)
 				_textAnswer[2].text = d3P3;
 				}
 }
@@ -656,7 +656,7 @@ _textContent.text = _feedback;
 if(Input.touchCount == 0)
 	return;
 
-     if(_armSlave[a1].HitTest(Input.GetTouch(0).position) && _counter == 0
+     if(_armSlave[answer1].HitTest(Input.GetTouch(0).position) && _counter == 0
     	 || _hentai[0].HitTest(Input.GetTouch(0).position) && _counter == 0)
   {
 	  if (Input.GetTouch(0).phase == TouchPhase.Ended) 
@@ -673,13 +673,13 @@ if(Input.touchCount == 0)
 			{
 				if(PlayerPrefs.GetInt("AI") == 1)
 				{
-					if(a1==1)
+					if(answer1==1)
 					{
 					_timer = Time.time + 8;
 					_counter = 1;
 					_feedback = r1F1;
 					}
-					else if(a1==2)
+					else if(answer1==2)
 					{
 					_timer = Time.time + 8;
 					_counter = 1;
@@ -688,7 +688,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 					}
-					else if(a1==3)
+					else if(answer1==3)
 					{
 					_timer = Time.time + 8;
 					_counter = 1;
@@ -708,7 +708,7 @@ if(Input.touchCount == 0)
 					   }
 
 					}
-					else if(a1==0)
+					else if(answer1==0)
 					{
 					_timer = Time.time + 8;
 					_counter = 1;
@@ -731,7 +731,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 2)
 				{
-				 if(a1==1)
+				 if(answer1==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -747,13 +747,13 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a1==2)
+				else if(answer1==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = r2F2;
 				}
-				else if(a1==3)
+				else if(answer1==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -762,7 +762,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a1==0)
+				else if(answer1==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -785,7 +785,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 3)
 				{
-				 if(a1==1)
+				 if(answer1==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -801,7 +801,7 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a1==2)
+				else if(answer1==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -818,13 +818,13 @@ if(Input.touchCount == 0)
 						   }
 
 				}
-				else if(a1==3)
+				else if(answer1==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = r3F3;
 				}
-				else if(a1==0)
+				else if(answer1==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -849,13 +849,13 @@ if(Input.touchCount == 0)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
-				if(a1==1)
+				if(answer1==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = a1F1;
 				}
-				else if(a1==2)
+				else if(answer1==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -864,7 +864,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a1==3)
+				else if(answer1==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -883,7 +883,7 @@ if(Input.touchCount == 0)
 					   }
 
 				}
-				else if(a1==0)
+				else if(answer1==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -908,7 +908,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 2)
 				{
-				 if(a1==1)
+				 if(answer1==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -924,13 +924,13 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a1==2)
+				else if(answer1==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = a2F2;
 				}
-				else if(a1==3)
+				else if(answer1==3)
 				{
 				_feedback = a2F3;
 				_counter = 1;
@@ -939,7 +939,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a1==0)
+				else if(answer1==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -962,7 +962,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 3)
 				{
-				 if(a1==1)
+				 if(answer1==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -978,7 +978,7 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a1==2)
+				else if(answer1==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -995,13 +995,13 @@ if(Input.touchCount == 0)
 						   }
 
 				}
-				else if(a1==3)
+				else if(answer1==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = a3F3;
 				}
-				else if(a1==0)
+				else if(answer1==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1026,13 +1026,13 @@ if(Input.touchCount == 0)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
-				if(a1==1)
+				if(answer1==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = d1F1;
 				}
-				else if(a1==2)
+				else if(answer1==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1041,7 +1041,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a1==3)
+				else if(answer1==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1060,7 +1060,7 @@ if(Input.touchCount == 0)
 					   }
 
 				}
-				else if(a1==0)
+				else if(answer1==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1085,7 +1085,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 2)
 				{
-				 if(a1==1)
+				 if(answer1==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1101,13 +1101,13 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a1==2)
+				else if(answer1==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = d2F2;
 				}
-				else if(a1==3)
+				else if(answer1==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1116,7 +1116,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a1==0)
+				else if(answer1==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1138,7 +1138,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 3)
 				{
-				 if(a1==1)
+				 if(answer1==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1154,7 +1154,7 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a1==2)
+				else if(answer1==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1171,13 +1171,13 @@ if(Input.touchCount == 0)
 						   }
 
 				}
-				else if(a1==3)
+				else if(answer1==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = d3F3;
 				}
-				else if(a1==0)
+				else if(answer1==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1199,7 +1199,7 @@ if(Input.touchCount == 0)
 				}
 			}
       }
-  }else if(_armSlave[a2+4].HitTest(Input.GetTouch(0).position) && _counter == 0
+  }else if(_armSlave[answer2+4].HitTest(Input.GetTouch(0).position) && _counter == 0
     	 || _hentai[1].HitTest(Input.GetTouch(0).position) && _counter == 0)
 	{
   if (Input.GetTouch(0).phase == TouchPhase.Ended) 
@@ -1216,13 +1216,13 @@ if(Input.touchCount == 0)
 			{
 				if(PlayerPrefs.GetInt("AI") == 1)
 				{
-					if(a2==1)
+					if(answer2==1)
 					{
 					_counter = 1;
 					_timer = Time.time + 8;
 					_feedback = r1F1;
 					}
-					else if(a2==2)
+					else if(answer2==2)
 					{
 					_counter = 1;
 					_timer = Time.time + 8;
@@ -1231,7 +1231,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 					}
-					else if(a2==3)
+					else if(answer2==3)
 					{
 						_counter = 1;
 						_timer = Time.time + 8;
@@ -1250,7 +1250,7 @@ if(Input.touchCount == 0)
 					   }
 
 					}
-					else if(a2==0)
+					else if(answer2==0)
 					{
 						_counter = 1;
 						_timer = Time.time + 8;
@@ -1272,7 +1272,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 2)
 				{
-				 if(a2==1)
+				 if(answer2==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1288,13 +1288,13 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a2==2)
+				else if(answer2==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = r2F2;
 				}
-				else if(a2==3)
+				else if(answer2==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1303,7 +1303,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a2==0)
+				else if(answer2==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1326,7 +1326,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 3)
 				{
-				 if(a2==1)
+				 if(answer2==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1342,7 +1342,7 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a2==2)
+				else if(answer2==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1359,13 +1359,13 @@ if(Input.touchCount == 0)
 						   }
 
 				}
-				else if(a2==3)
+				else if(answer2==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = r3F3;
 				}
-				else if(a2==0)
+				else if(answer2==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1390,13 +1390,13 @@ if(Input.touchCount == 0)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
-				if(a2==1)
+				if(answer2==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = a1F1;
 				}
-				else if(a2==2)
+				else if(answer2==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1405,7 +1405,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a2==3)
+				else if(answer2==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1424,7 +1424,7 @@ if(Input.touchCount == 0)
 					   }
 
 				}
-				else if(a2==0)
+				else if(answer2==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1449,7 +1449,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 2)
 				{
-				 if(a2==1)
+				 if(answer2==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1465,13 +1465,13 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a2==2)
+				else if(answer2==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = a2F2;
 				}
-				else if(a2==3)
+				else if(answer2==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1480,7 +1480,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a2==0)
+				else if(answer2==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1503,7 +1503,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 3)
 				{
-				 if(a2==1)
+				 if(answer2==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1519,7 +1519,7 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a2==2)
+				else if(answer2==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1536,13 +1536,13 @@ if(Input.touchCount == 0)
 						   }
 
 				}
-				else if(a2==3)
+				else if(answer2==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = a3F3;
 				}
-				else if(a2==0)
+				else if(answer2==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1567,13 +1567,13 @@ if(Input.touchCount == 0)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
-				if(a2==1)
+				if(answer2==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = d1F1;
 				}
-				else if(a2==2)
+				else if(answer2==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1582,7 +1582,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a2==3)
+				else if(answer2==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1601,7 +1601,7 @@ if(Input.touchCount == 0)
 					   }
 
 				}
-				else if(a2==0)
+				else if(answer2==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1626,7 +1626,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 2)
 				{
-				 if(a2==1)
+				 if(answer2==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1642,13 +1642,13 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a2==2)
+				else if(answer2==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = d2F2;
 				}
-				else if(a2==3)
+				else if(answer2==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1657,7 +1657,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a2==0)
+				else if(answer2==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1679,7 +1679,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 3)
 				{
-				 if(a2==1)
+				 if(answer2==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1695,7 +1695,7 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a2==2)
+				else if(answer2==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1712,13 +1712,13 @@ if(Input.touchCount == 0)
 						   }
 
 				}
-				else if(a2==3)
+				else if(answer2==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = d3F3;
 				}
-				else if(a2==0)
+				else if(answer2==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1741,7 +1741,7 @@ if(Input.touchCount == 0)
 			}
       }	  
   }
-   if(_armSlave[a3+8].HitTest(Input.GetTouch(0).position) && _counter == 0
+   if(_armSlave[answer3+8].HitTest(Input.GetTouch(0).position) && _counter == 0
     	 || _hentai[2].HitTest(Input.GetTouch(0).position) && _counter == 0)
 	  {
   if (Input.GetTouch(0).phase == TouchPhase.Ended) 
@@ -1759,13 +1759,13 @@ if(Input.touchCount == 0)
 			{
 				if(PlayerPrefs.GetInt("AI") == 1)
 				{
-					if(a3==1)
+					if(answer3==1)
 					{
 					_counter = 1;
 					_timer = Time.time + 8;
 					_feedback = r1F1;
 					}
-					else if(a3==2)
+					else if(answer3==2)
 					{
 					_counter = 1;
 					_timer = Time.time + 8;
@@ -1774,7 +1774,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 					}
-					else if(a3==3)
+					else if(answer3==3)
 					{
 					_counter = 1;
 					_timer = Time.time + 8;
@@ -1793,7 +1793,7 @@ if(Input.touchCount == 0)
 					   }
 
 					}
-					else if(a3==0)
+					else if(answer3==0)
 					{
 					_counter = 1;
 					_timer = Time.time + 8;
@@ -1816,7 +1816,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 2)
 				{
-				 if(a3==1)
+				 if(answer3==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1832,13 +1832,13 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a3==2)
+				else if(answer3==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = r2F2;
 				}
-				else if(a3==3)
+				else if(answer3==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1847,7 +1847,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a3==0)
+				else if(answer3==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1870,7 +1870,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 3)
 				{
-				 if(a3==1)
+				 if(answer3==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1886,7 +1886,7 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a3==2)
+				else if(answer3==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1903,13 +1903,13 @@ if(Input.touchCount == 0)
 						   }
 
 				}
-				else if(a3==3)
+				else if(answer3==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = r3F3;
 				}
-				else if(a3==0)
+				else if(answer3==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1934,13 +1934,13 @@ if(Input.touchCount == 0)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
-				if(a3==1)
+				if(answer3==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = a1F1;
 				}
-				else if(a3==2)
+				else if(answer3==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1949,7 +1949,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a3==3)
+				else if(answer3==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1968,7 +1968,7 @@ if(Input.touchCount == 0)
 					   }
 
 				}
-				else if(a3==0)
+				else if(answer3==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -1991,7 +1991,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 2)
 				{
-				 if(a3==1)
+				 if(answer3==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2007,13 +2007,13 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a3==2)
+				else if(answer3==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = a2F2;
 				}
-				else if(a3==3)
+				else if(answer3==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2022,7 +2022,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a3==0)
+				else if(answer3==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2045,7 +2045,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 3)
 				{
-				 if(a3==1)
+				 if(answer3==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2061,7 +2061,7 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a3==2)
+				else if(answer3==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2078,13 +2078,13 @@ if(Input.touchCount == 0)
 						   }
 
 				}
-				else if(a3==3)
+				else if(answer3==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = a3F3;
 				}
-				else if(a3==0)
+				else if(answer3==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2109,13 +2109,13 @@ if(Input.touchCount == 0)
 			{
 			if(PlayerPrefs.GetInt("AI") == 1)
 			{
-				if(a3==1)
+				if(answer3==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = d1F1;
 				}
-				else if(a3==2)
+				else if(answer3==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2124,7 +2124,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a3==3)
+				else if(answer3==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2143,7 +2143,7 @@ if(Input.touchCount == 0)
 					   }
 
 				}
-				else if(a3==0)
+				else if(answer3==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2168,7 +2168,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 2)
 				{
-				 if(a3==1)
+				 if(answer3==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2184,13 +2184,13 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a3==2)
+				else if(answer3==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = d2F2;
 				}
-				else if(a3==3)
+				else if(answer3==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2199,7 +2199,7 @@ if(Input.touchCount == 0)
 									takeNPC();
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 				}
-				else if(a3==0)
+				else if(answer3==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2221,7 +2221,7 @@ if(Input.touchCount == 0)
 				}
 				else if(PlayerPrefs.GetInt("AI") == 3)
 				{
-				 if(a3==1)
+				 if(answer3==1)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2237,7 +2237,7 @@ if(Input.touchCount == 0)
 						   StartCoroutine(GameObject.Find("Game Logo").GetComponent<wmShieldFriendScaleEffect>().scoreEffect());
 						   }
 				}
-				else if(a3==2)
+				else if(answer3==2)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
@@ -2254,13 +2254,13 @@ if(Input.touchCount == 0)
 						   }
 
 				}
-				else if(a3==3)
+				else if(answer3==3)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
 				_feedback = d3F3;
 				}
-				else if(a3==0)
+				else if(answer3==0)
 				{
 				_counter = 1;
 				_timer = Time.time + 8;
