@@ -18,7 +18,6 @@ public class _wmOpt : MonoBehaviour
 	
 	public virtual void Update ()
 	{	
-		bool _on = true;
 		if(_once == 10)
 		{
 			if(PlayerPrefs.GetInt("Option") != 4 && PlayerPrefs.GetInt("Option") != 5 && 
@@ -87,7 +86,7 @@ public class _wmOpt : MonoBehaviour
 			}
 		}
 		
-		else if(_btnHome.HitTest(Input.GetTouch(0).position) && _btnHome.enabled == _on)
+		else if(_btnHome.HitTest(Input.GetTouch(0).position) && _btnHome.enabled)
 		{
 			if(Input.GetTouch(0).phase == TouchPhase.Ended)
 			{

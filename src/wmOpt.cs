@@ -12,7 +12,6 @@ public class wmOpt : MonoBehaviour {
 		_once = 10;
 	}
 	public void Update () {
-		bool _btnDisplay = true;
 //===========================================================AUTO RESPONSE================================================
 		if(_once == 10){
 			if(PlayerPrefs.GetInt("Option") != 4 && PlayerPrefs.GetInt("Option") != 5 && PlayerPrefs.GetInt("Option") != 6 && PlayerPrefs.GetInt("Option") != 3){
@@ -70,7 +69,7 @@ public class wmOpt : MonoBehaviour {
 					Application.LoadLevel("Game Over");
 			}
 		}
-		else if( _btnHome.HitTest( Input.GetTouch(0).position ) && _btnHome.enabled == _btnDisplay) {
+		else if( _btnHome.HitTest( Input.GetTouch(0).position ) && _btnHome.enabled) {
 			if(Input.GetTouch(0).phase == TouchPhase.Ended){
 				PlayerPrefs.SetInt("ClickedTingTung",1);
 				//check where player want backto, option 4 is back to world map scene
